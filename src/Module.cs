@@ -3,531 +3,532 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using std;
+using x = std.wstring;
 
-internal class Module
+internal partial class Module
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe f* wy(f* @this, f* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe exception* wz(exception* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xa(exception* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xb(f* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe sbyte* xc(f* @this);
+    public static unsafe partial sbyte* xc(f* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void delete(void* ptr);
+    public static unsafe partial void delete(void* ptr);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xd(void* ptr);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe f* xe(f* @this, f* str);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe f* wy(f* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void _CxxThrowException(void* pExceptionObject, _s__ThrowInfo* pThrowInfo);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe f* wy(f* @this, sbyte* s);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe HINSTANCE__* LoadLibraryA(sbyte* lpLibFileName);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe ushort* xf(x* @this);
+    public static unsafe partial ushort* xf(x* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* @new(uint size);
+    public static unsafe partial void* @new(uint size);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxQueryExceptionSize();
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __CxxDetectRethrow(void* p0);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __CxxExceptionFilter(void* ptr, void* pfnHandler, int isNET, void* unknown);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* xg(x* @this, ushort* __unnamed000);
+    public static unsafe partial x* xg(x* @this, ushort* __unnamed000);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort* xh(x* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xi(ah* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ah* xj(au* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xk(af* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe af* xl(at* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xm(ah* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xn(af* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe exception* wz(exception* @this, exception* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xo(_Lockit* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xp(locale.facet* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void xq(locale.facet* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe bad_cast* xr(bad_cast* @this, sbyte* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint xs(locale.facet** @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe locale.facet* xt(locale* @this, uint ix);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint xu(locale.id* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe _Lockit* xv(_Lockit* @this, int kind);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint xw(locale.facet** @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe f* xx(f* @this, f* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe f* wy(f* @this, uint c, sbyte ch);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe f* xx(f* @this, sbyte* _Str);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe f* xx(f* @this, sbyte _Ch);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void xy(x* @this);
+    public static unsafe partial void xy(x* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x* xz(x* @this, x* str);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe x* ya(x* @this, x* __unnamed001);
+    public static unsafe partial x* ya(x* @this, x* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe x* ya(x* @this, ushort* _Right);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe x* ya(x* @this, uint __unnamed001, ushort __unnamed002);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x* xz(x* @this, ushort* ptr);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x* xz(x* @this, ushort ch);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* xg(x* @this, x* str);
+    public static unsafe partial x* xg(x* @this, x* str);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* memmove(void* dest, void* srcNulTerminated, uint size);
+    public static unsafe partial void* memmove(void* dest, void* srcNulTerminated, uint size);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe x* ya(x* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe l* yb(l* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe l* yc(au* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool yd(ios_base* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ye(l* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern bool yf();
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool yg(n* @this, bool isAffix);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool yh(o* @this, bool isAffix);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe m* yi(m* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe m* yj(at* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void yk(m* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int yl(ios_base* @this, int __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ym(at* @this, int _Newstate, bool _Reraise);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int yn(af* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe f* yo(f* @this, uint count, sbyte ch);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe sbyte yp(int* utf8);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool yq(i* @this, short bom, sbyte extraBytes);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool yr(int* __unnamed000, int* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int ys(af* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint yt(f* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int yl(ios_base* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe f* yu(f* @this, uint count, uint ptr);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void yv(locale* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe locale* yw(ios_base* @this, locale* loc);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint yx(f* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int yy(af* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int yz(sbyte* _First1);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe sbyte* za(f* @this, uint __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe sbyte zb(at* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int zc(af* @this, sbyte __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int zd(ios_base* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ze(au* @this, int _Newstate, bool _Reraise);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zf(ah* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x* zg(x* @this, uint __unnamed001, ushort __unnamed002);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zh(ushort* utf16);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool zi(j* @this, short bom, ushort extraBytes);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool zj(ushort* __unnamed000, ushort* __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zk(ah* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint zl(x* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x* zm(x* @this, uint __unnamed001, uint __unnamed002);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint zn(x* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zo(ah* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zp(ushort* utf16);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort* zq(x* @this, uint __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zr(au* @this);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zs(ah* @this, ushort __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe sbyte zt(at* @this, sbyte __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ushort zu(au* @this, sbyte __unnamed001);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
     public static extern unsafe x* ya(x* @this, ushort* _Right, uint __unnamed002);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x.const_iterator* zv(x* @this, x.const_iterator* __result);
 
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe x.const_iterator* zw(x* @this, x.const_iterator* __result);
 
@@ -822,6 +823,31 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// Appends *_Val. A full array grows by half its capacity, and by at least one slot: ml takes
+    /// the new block, the elements are copied into it, and the old block is freed. The value is
+    /// read first, since it may lie in the old block.
+    /// </summary>
+    public static unsafe void ka(u* @this, uint* _Val)
+    {
+        uint val = *_Val;
+        uint capacity = mi(@this);
+        if (jy(@this) == capacity)
+        {
+            uint p = (uint)(*(int*)((nint)@this + 4));
+            int last = *(int*)((nint)@this + 8);
+            ml(@this, capacity + (capacity >> 1 == 0 ? 1 : capacity >> 1));
+            *(int*)((nint)@this + 8) = (int)vz((uint*)p, (uint*)last, (uint*)(*(int*)((nint)@this + 4)), (bf*)@this, default(_Scalar_ptr_iterator_tag));
+            if (p != 0)
+            {
+                delete((void*)p);
+            }
+        }
+        wu((bf*)@this, (uint*)(*(int*)((nint)@this + 8)), &val);
+        *(int*)((nint)@this + 8) = *(int*)((nint)@this + 8) + 4;
+    }
+
+
     public static unsafe void kb(u* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
@@ -1015,6 +1041,47 @@ internal class Module
     public static unsafe void kr(z* @this, uint _Newsize)
     {
         kr(@this, _Newsize, (ushort)0u);
+    }
+
+
+    /// <summary>
+    /// Shrinking moves last back, and the slots past it are not cleared. Growing appends copies of
+    /// _Val through kt, which reallocates when the capacity is short.
+    /// </summary>
+    public static unsafe void kr(z* @this, uint _Newsize, ushort _Val)
+    {
+        uint size = nk(@this);
+        if (_Newsize < size)
+        {
+            *(int*)((nint)@this + 8) = (int)(_Newsize * 2) + *(int*)((nint)@this + 4);
+        }
+        for (; size < _Newsize; size++)
+        {
+            kt(@this, &_Val);
+        }
+    }
+
+
+    /// <summary>
+    /// Same as ka, for the 2-byte array: a full array grows by half its capacity through nn.
+    /// </summary>
+    public static unsafe void kt(z* @this, ushort* _Val)
+    {
+        ushort val = *_Val;
+        uint capacity = nh(@this);
+        if (nk(@this) == capacity)
+        {
+            uint p = (uint)(*(int*)((nint)@this + 4));
+            int last = *(int*)((nint)@this + 8);
+            nn(@this, capacity + (capacity >> 1 == 0 ? 1 : capacity >> 1));
+            *(int*)((nint)@this + 8) = (int)wc((ushort*)p, (ushort*)last, (ushort*)(*(int*)((nint)@this + 4)), (e*)@this, default(_Scalar_ptr_iterator_tag));
+            if (p != 0)
+            {
+                delete((void*)p);
+            }
+        }
+        *(ushort*)(*(int*)((nint)@this + 8)) = val;
+        *(int*)((nint)@this + 8) = *(int*)((nint)@this + 8) + 2;
     }
 
 
@@ -1303,6 +1370,19 @@ internal class Module
 
 
     /// <summary>
+    /// Allocates exactly _Count slots through ml and fills them with *_Val through mo. A zero count
+    /// leaves a valid empty array.
+    /// </summary>
+    public static unsafe void mh(u* @this, uint _Count, uint* _Val)
+    {
+        if (ml(@this, _Count))
+        {
+            *(int*)((nint)@this + 8) = (int)mo(@this, (uint*)(*(int*)((nint)@this + 4)), _Count, _Val);
+        }
+    }
+
+
+    /// <summary>
     /// Capacity is (end - first) / 4. It is 0 when nothing is allocated.
     /// </summary>
     public static unsafe uint mi(u* @this)
@@ -1392,6 +1472,15 @@ internal class Module
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
         un(_Ptr, _Count, _Val, (bf*)@this, _Scalar_ptr_iterator_tag);
         return (uint*)((int)(_Count * 4) + (nint)_Ptr);
+    }
+
+
+    /// <summary>
+    /// The length error of ml: the count passed the maximum, so nothing is allocated.
+    /// </summary>
+    public static unsafe void mp(u* @this)
+    {
+        throw new InvalidOperationException("vector<T> too long");
     }
 
 
@@ -2113,6 +2202,15 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// The length error of nb: the count passed the maximum, so nothing is allocated.
+    /// </summary>
+    public static unsafe void pq(v* @this)
+    {
+        throw new InvalidOperationException("vector<T> too long");
+    }
+
+
     [SpecialName]
     public static unsafe bg* nf(bg* @this, bg* __unnamed000)
     {
@@ -2138,6 +2236,15 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// The length error of nn: the count passed the maximum, so nothing is allocated.
+    /// </summary>
+    public static unsafe void pw(z* @this)
+    {
+        throw new InvalidOperationException("vector<T> too long");
+    }
+
+
     public static unsafe uint px(y* @this)
     {
         return 153391689u;
@@ -2151,6 +2258,15 @@ internal class Module
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
         tm(_First, _Last, (bh*)@this, _Nonscalar_ptr_iterator_tag);
+    }
+
+
+    /// <summary>
+    /// The length error of nv: the count passed the maximum, so nothing is allocated.
+    /// </summary>
+    public static unsafe void qa(y* @this)
+    {
+        throw new InvalidOperationException("vector<T> too long");
     }
 
 
@@ -2174,6 +2290,15 @@ internal class Module
 
     public static unsafe void qe(ac* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last)
     {
+    }
+
+
+    /// <summary>
+    /// The length error of og: the count passed the maximum, so nothing is allocated.
+    /// </summary>
+    public static unsafe void qg(ac* @this)
+    {
+        throw new InvalidOperationException("vector<T> too long");
     }
 
 
@@ -2204,6 +2329,15 @@ internal class Module
 
     public static unsafe void qk(ad* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last)
     {
+    }
+
+
+    /// <summary>
+    /// The length error of op: the count passed the maximum, so nothing is allocated.
+    /// </summary>
+    public static unsafe void qm(ad* @this)
+    {
+        throw new InvalidOperationException("vector<T> too long");
     }
 
 
@@ -2714,10 +2848,41 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// Writes each element of [_First, _Last) through the back-insert iterator, so each is appended
+    /// to its container, and stores the final iterator at @this.
+    /// </summary>
+    public static unsafe w* ue(w* @this, u.iterator _First, u.iterator _Last, w _Dest, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (*(int*)&_First != *(int*)&_Last)
+        {
+            vj(&_Dest, kc(&_First));
+            kd(&_First);
+        }
+        *(int*)@this = *(int*)&_Dest;
+        return @this;
+    }
+
+
     public static unsafe _Nonscalar_ptr_iterator_tag uf(x.const_iterator* __unnamed000, ab* __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
+    }
+
+
+    /// <summary>
+    /// Same as ue, for the characters of a wide string appended through vr.
+    /// </summary>
+    public static unsafe ab* ug(ab* @this, x.const_iterator _First, x.const_iterator _Last, ab _Dest, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (vq(&_First, &_Last))
+        {
+            vr(&_Dest, vo(&_First));
+            vp(&_First);
+        }
+        *(int*)@this = *(int*)&_Dest;
+        return @this;
     }
 
 
@@ -2805,6 +2970,20 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// Constructs _Count copies of *_Val in raw memory from _First on. A zero count writes nothing.
+    /// </summary>
+    public static unsafe void up(MTCPlusPlusAPI.MTLanguagePair* _First, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val, bg* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (_Count != 0)
+        {
+            memmove(_First, _Val, 8);
+            _First = (MTCPlusPlusAPI.MTLanguagePair*)((nint)_First + 8);
+            _Count--;
+        }
+    }
+
+
     public static unsafe void sy(ushort* _First, ushort* _Last, e* _Al, _Scalar_ptr_iterator_tag __unnamed003)
     {
     }
@@ -2838,6 +3017,21 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// Constructs _Count copies of *_Val in raw memory from _First on, each through wn, so each
+    /// owns its own text.
+    /// </summary>
+    public static unsafe void us(x* _First, uint _Count, x* _Val, bh* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (_Count != 0)
+        {
+            wn(_First, _Val);
+            _First = (x*)((nint)_First + 28);
+            _Count--;
+        }
+    }
+
+
     public static unsafe _Nonscalar_ptr_iterator_tag ut(MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed000, MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
@@ -2845,10 +3039,38 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// Constructs _Count copies of *_Val in raw memory from _First on. A zero count writes nothing.
+    /// </summary>
+    public static unsafe void uu(MTCPlusPlusAPI.SOffsetLengthEntry* _First, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val, bi* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (_Count != 0)
+        {
+            memmove(_First, _Val, 8);
+            _First = (MTCPlusPlusAPI.SOffsetLengthEntry*)((nint)_First + 8);
+            _Count--;
+        }
+    }
+
+
     public static unsafe _Nonscalar_ptr_iterator_tag uv(MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed000, MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
+    }
+
+
+    /// <summary>
+    /// Constructs _Count copies of *_Val in raw memory from _First on. A zero count writes nothing.
+    /// </summary>
+    public static unsafe void uw(MTCPlusPlusAPI.SBackMapArrayEntry* _First, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val, bj* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (_Count != 0)
+        {
+            memmove(_First, _Val, 16);
+            _First = (MTCPlusPlusAPI.SBackMapArrayEntry*)((nint)_First + 16);
+            _Count--;
+        }
     }
 
 
@@ -2872,6 +3094,17 @@ internal class Module
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
         return wh(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+    }
+
+
+    /// <summary>
+    /// Same as ux, for 8-byte entries: the block is placed so that it ends at _Dest, and its
+    /// start is returned.
+    /// </summary>
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uz(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
+        return (MTCPlusPlusAPI.MTLanguagePair*)memmove((byte*)_Dest - num, _First, num);
     }
 
 
@@ -2942,6 +3175,17 @@ internal class Module
     }
 
 
+    /// <summary>
+    /// Same as ux, for 8-byte entries: the block is placed so that it ends at _Dest, and its
+    /// start is returned.
+    /// </summary>
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* ve(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
+        return (MTCPlusPlusAPI.SOffsetLengthEntry*)memmove((byte*)_Dest - num, _First, num);
+    }
+
+
     public static unsafe void tw(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, bj* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
     }
@@ -2951,6 +3195,17 @@ internal class Module
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
         return wk(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+    }
+
+
+    /// <summary>
+    /// Same as ux, for 16-byte entries: the block is placed so that it ends at _Dest, and its
+    /// start is returned.
+    /// </summary>
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* vg(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    {
+        uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 4) * 16);
+        return (MTCPlusPlusAPI.SBackMapArrayEntry*)memmove((byte*)_Dest - num, _First, num);
     }
 
 
@@ -3078,6 +3333,22 @@ internal class Module
 
 
     /// <summary>
+    /// Constructs copies of the 4-byte elements in [_First, _Last) in raw memory at _Dest through wu,
+    /// and returns one past the last.
+    /// </summary>
+    public static unsafe uint* wb(u.iterator _First, u.iterator _Last, uint* _Dest, bf* _Al, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (*(int*)&_First != *(int*)&_Last)
+        {
+            wu(_Al, _Dest, kc(&_First));
+            _Dest = (uint*)((nint)_Dest + 4);
+            kd(&_First);
+        }
+        return _Dest;
+    }
+
+
+    /// <summary>
     /// Same bulk copy as uk, with the allocator argument ignored.
     /// </summary>
     public static unsafe ushort* wc(ushort* _First, ushort* _Last, ushort* _Dest, e* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
@@ -3091,6 +3362,22 @@ internal class Module
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
+    }
+
+
+    /// <summary>
+    /// Constructs copies of the wide strings in [_First, _Last) in raw memory at _Dest through wn,
+    /// and returns one past the last.
+    /// </summary>
+    public static unsafe x* we(y.const_iterator _First, y.const_iterator _Last, x* _Dest, bh* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (lc(&_First, &_Last))
+        {
+            wn(_Dest, la(&_First));
+            _Dest = (x*)((nint)_Dest + 28);
+            lb(&_First);
+        }
+        return _Dest;
     }
 
 
@@ -3129,6 +3416,54 @@ internal class Module
             }
             while (num > 0);
         }
+    }
+
+
+    /// <summary>
+    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as uh for
+    /// 8-byte entries, and returns one past the last.
+    /// </summary>
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* wh(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, bg* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
+        return (MTCPlusPlusAPI.MTLanguagePair*)((nint)memmove(_Dest, _First, num) + (int)num);
+    }
+
+
+    /// <summary>
+    /// Same as we, for a range of wide strings given by pointers.
+    /// </summary>
+    public static unsafe x* wi(x* _First, x* _Last, x* _Dest, bh* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        while (_First != _Last)
+        {
+            wn(_Dest, _First);
+            _Dest = (x*)((nint)_Dest + 28);
+            _First = (x*)((nint)_First + 28);
+        }
+        return _Dest;
+    }
+
+
+    /// <summary>
+    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as uh for
+    /// 8-byte entries, and returns one past the last.
+    /// </summary>
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* wj(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, bi* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
+        return (MTCPlusPlusAPI.SOffsetLengthEntry*)((nint)memmove(_Dest, _First, num) + (int)num);
+    }
+
+
+    /// <summary>
+    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as uh for
+    /// 16-byte entries, and returns one past the last.
+    /// </summary>
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* wk(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, bj* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 4) * 16);
+        return (MTCPlusPlusAPI.SBackMapArrayEntry*)((nint)memmove(_Dest, _First, num) + (int)num);
     }
 
 

@@ -1,0 +1,127 @@
+// Stand-in for the C++ runtime and the string members that Module.cs calls and that are not here:
+// operator new and delete, memmove, and the narrow (f) and wide (wstring, Module.cs's x) strings.
+// Module keeps pointers in 4-byte slots, so operator new hands out blocks carved from one region
+// mapped below 2 GiB. Each block has an 8-byte header with its size; freed blocks are reused for
+// requests of the same size. A string keeps a 4-byte pointer to its own NUL-terminated copy of
+// the text at +4; all zero is an empty string.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using std;
+
+internal partial class Module
+{
+    private const uint _Region = 0x4000000;
+
+    private static readonly object _Lock = new object();
+
+    private static readonly Dictionary<uint, Stack<uint>> _Freed = new Dictionary<uint, Stack<uint>>();
+
+    private static uint _Next, _End;
+
+    private static readonly unsafe ushort* _EmptyText = (ushort*)NativeMemory.AllocZeroed(2);
+
+    [DllImport("libc", SetLastError = true)]
+    private static extern nint mmap(nint addr, nuint length, int prot, int flags, int fd, nint offset);
+
+    public static unsafe partial void* @new(uint size)
+    {
+        ulong bytes = ((ulong)size + 15) & ~7ul;
+        lock (_Lock)
+        {
+            uint p;
+            if (_Freed.TryGetValue((uint)bytes, out Stack<uint> freed) && freed.Count > 0)
+            {
+                p = freed.Pop();
+            }
+            else
+            {
+                if (_End == 0)
+                {
+                    // PROT_READ | PROT_WRITE; MAP_PRIVATE | MAP_ANONYMOUS | MAP_NORESERVE, at a low hint.
+                    nint region = mmap(0x10000000, _Region, 3, 0x4022, -1, 0);
+                    if (region == -1 || (ulong)region + _Region > 0x80000000)
+                    {
+                        throw new OutOfMemoryException("no memory region below 2 GiB");
+                    }
+                    _Next = (uint)region;
+                    _End = _Next + _Region;
+                }
+                if (bytes > _End - _Next)
+                {
+                    throw new OutOfMemoryException();
+                }
+                p = _Next;
+                _Next += (uint)bytes;
+            }
+            *(uint*)p = (uint)bytes;
+            return (void*)(p + 8);
+        }
+    }
+
+    public static unsafe partial void delete(void* ptr)
+    {
+        if (ptr == null)
+        {
+            return;
+        }
+        uint p = (uint)ptr - 8;
+        lock (_Lock)
+        {
+            if (!_Freed.TryGetValue(*(uint*)p, out Stack<uint> freed))
+            {
+                _Freed[*(uint*)p] = freed = new Stack<uint>();
+            }
+            freed.Push(p);
+        }
+    }
+
+    public static unsafe partial void* memmove(void* dest, void* srcNulTerminated, uint size)
+    {
+        Buffer.MemoryCopy(srcNulTerminated, dest, size, size);
+        return dest;
+    }
+
+    public static unsafe partial sbyte* xc(f* @this)
+    {
+        uint text = *(uint*)((nint)@this + 4);
+        return text == 0 ? (sbyte*)_EmptyText : (sbyte*)text;
+    }
+
+    public static unsafe partial ushort* xf(wstring* @this)
+    {
+        uint text = *(uint*)((nint)@this + 4);
+        return text == 0 ? _EmptyText : (ushort*)text;
+    }
+
+    public static unsafe partial void xy(wstring* @this)
+    {
+        delete((void*)*(uint*)((nint)@this + 4));
+        *(uint*)((nint)@this + 4) = 0;
+    }
+
+    public static unsafe partial wstring* ya(wstring* @this, wstring* __unnamed001)
+    {
+        *(uint*)((nint)@this + 4) = 0;
+        return xg(@this, xf(__unnamed001));
+    }
+
+    public static unsafe partial wstring* xg(wstring* @this, wstring* str)
+    {
+        return @this == str ? @this : xg(@this, xf(str));
+    }
+
+    public static unsafe partial wstring* xg(wstring* @this, ushort* __unnamed000)
+    {
+        uint length = 0;
+        while (__unnamed000[length] != 0)
+        {
+            length++;
+        }
+        ushort* text = (ushort*)@new((length + 1) * 2);
+        memmove(text, __unnamed000, (length + 1) * 2);
+        xy(@this);
+        *(uint*)((nint)@this + 4) = (uint)text;
+        return @this;
+    }
+}
