@@ -21,12 +21,16 @@ internal partial class Module
 
     private static readonly unsafe ushort* _EmptyText = (ushort*)NativeMemory.AllocZeroed(2);
 
-    [DllImport("libc", SetLastError = true)]
+    [DllImport("libc")]
     private static extern nint mmap(nint addr, nuint length, int prot, int flags, int fd, nint offset);
 
     public static unsafe partial void* @new(uint size)
     {
         ulong bytes = ((ulong)size + 15) & ~7ul;
+        if (bytes > _Region)
+        {
+            throw new OutOfMemoryException();
+        }
         lock (_Lock)
         {
             uint p;
