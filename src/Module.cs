@@ -3,35 +3,34 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using std;
-using x = std.wstring;
 
 internal partial class Module
 {
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe f* wy(f* @this, f* __unnamed001);
+    public static extern unsafe @string* ctor(@string* @this, @string* __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe exception* wz(exception* @this);
+    public static extern unsafe exception* ctor(exception* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void xa(exception* @this);
+    public static extern unsafe void dtor(exception* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void xb(f* @this);
+    public static extern unsafe void dtor(@string* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial sbyte* xc(f* @this);
+    public static unsafe partial sbyte* c_str(@string* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -46,13 +45,13 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe f* xe(f* @this, f* str);
+    public static extern unsafe @string* operator_assign(@string* @this, @string* str);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe f* wy(f* @this);
+    public static extern unsafe @string* ctor(@string* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -63,7 +62,7 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe f* wy(f* @this, sbyte* s);
+    public static extern unsafe @string* ctor(@string* @this, sbyte* s);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -73,7 +72,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial ushort* xf(x* @this);
+    public static unsafe partial ushort* c_str(wstring* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -108,12 +107,12 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial x* xg(x* @this, ushort* __unnamed000);
+    public static unsafe partial wstring* operator_assign(wstring* @this, ushort* __unnamed000);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe ushort* xh(x* @this);
+    public static extern unsafe ushort* xh(wstring* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -149,12 +148,12 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe exception* wz(exception* @this, exception* __unnamed001);
+    public static extern unsafe exception* ctor(exception* @this, exception* __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void xo(_Lockit* @this);
+    public static extern unsafe void dtor(_Lockit* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -170,7 +169,7 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe bad_cast* xr(bad_cast* @this, sbyte* __unnamed001);
+    public static extern unsafe bad_cast* ctor(bad_cast* @this, sbyte* __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -191,7 +190,7 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe _Lockit* xv(_Lockit* @this, int kind);
+    public static extern unsafe _Lockit* ctor(_Lockit* @this, int kind);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -201,66 +200,66 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe f* xx(f* @this, f* __unnamed001);
+    public static extern unsafe @string* operator_add_assign(@string* @this, @string* __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe f* wy(f* @this, uint c, sbyte ch);
+    public static extern unsafe @string* ctor(@string* @this, uint c, sbyte ch);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe f* xx(f* @this, sbyte* _Str);
+    public static extern unsafe @string* operator_add_assign(@string* @this, sbyte* _Str);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe f* xx(f* @this, sbyte _Ch);
+    public static extern unsafe @string* operator_add_assign(@string* @this, sbyte _Ch);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial void xy(x* @this);
+    public static unsafe partial void dtor(wstring* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* xz(x* @this, x* str);
-
-
-    [MethodImpl(MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    [SpecialName]
-    public static unsafe partial x* ya(x* @this, x* __unnamed001);
+    public static extern unsafe wstring* operator_add_assign(wstring* @this, wstring* str);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe x* ya(x* @this, ushort* _Right);
+    public static unsafe partial wstring* ctor(wstring* @this, wstring* __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe x* ya(x* @this, uint __unnamed001, ushort __unnamed002);
+    public static extern unsafe wstring* ctor(wstring* @this, ushort* _Right);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* xz(x* @this, ushort* ptr);
+    [SpecialName]
+    public static extern unsafe wstring* ctor(wstring* @this, uint __unnamed001, ushort __unnamed002);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* xz(x* @this, ushort ch);
+    public static extern unsafe wstring* operator_add_assign(wstring* @this, ushort* ptr);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial x* xg(x* @this, x* str);
+    public static extern unsafe wstring* operator_add_assign(wstring* @this, ushort ch);
+
+
+    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe partial wstring* operator_assign(wstring* @this, wstring* str);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -271,7 +270,7 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe x* ya(x* @this);
+    public static extern unsafe wstring* ctor(wstring* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -345,7 +344,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe f* yo(f* @this, uint count, sbyte ch);
+    public static extern unsafe @string* yo(@string* @this, uint count, sbyte ch);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -372,7 +371,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint yt(f* @this);
+    public static extern unsafe uint yt(@string* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -382,7 +381,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe f* yu(f* @this, uint count, uint ptr);
+    public static extern unsafe @string* yu(@string* @this, uint count, uint ptr);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -397,7 +396,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint yx(f* @this);
+    public static extern unsafe uint yx(@string* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -412,7 +411,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe sbyte* za(f* @this, uint __unnamed001);
+    public static extern unsafe sbyte* za(@string* @this, uint __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -442,7 +441,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* zg(x* @this, uint __unnamed001, ushort __unnamed002);
+    public static extern unsafe wstring* zg(wstring* @this, uint __unnamed001, ushort __unnamed002);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -469,17 +468,17 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint zl(x* @this);
+    public static extern unsafe uint zl(wstring* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x* zm(x* @this, uint __unnamed001, uint __unnamed002);
+    public static extern unsafe wstring* zm(wstring* @this, uint __unnamed001, uint __unnamed002);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint zn(x* @this);
+    public static extern unsafe uint zn(wstring* @this);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -494,7 +493,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe ushort* zq(x* @this, uint __unnamed001);
+    public static extern unsafe ushort* zq(wstring* @this, uint __unnamed001);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -520,27 +519,27 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static extern unsafe x* ya(x* @this, ushort* _Right, uint __unnamed002);
+    public static extern unsafe wstring* ctor(wstring* @this, ushort* _Right, uint __unnamed002);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x.const_iterator* zv(x* @this, x.const_iterator* __result);
+    public static extern unsafe wstring.const_iterator* begin(wstring* @this, wstring.const_iterator* __result);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe x.const_iterator* zw(x* @this, x.const_iterator* __result);
+    public static extern unsafe wstring.const_iterator* end(wstring* @this, wstring.const_iterator* __result);
 
 
-    public static unsafe std._Scalar_ptr_iterator_tag gd(ushort* __unnamed000, ushort* __unnamed001)
+    public static unsafe std._Scalar_ptr_iterator_tag ptr_category(ushort* __unnamed000, ushort* __unnamed001)
     {
         var result = new std._Scalar_ptr_iterator_tag();
         return result;
     }
 
 
-    public static unsafe std._Scalar_ptr_iterator_tag gd(uint* __unnamed000, uint* __unnamed001)
+    public static unsafe std._Scalar_ptr_iterator_tag ptr_category(uint* __unnamed000, uint* __unnamed001)
     {
         var result = new std._Scalar_ptr_iterator_tag();
         return result;
@@ -566,12 +565,12 @@ internal partial class Module
 
 
     /// <summary>
-    /// The message string is an embedded object at byte offset 12 of the exception; xc returns its
-    /// character pointer.
+    /// The message string is an embedded object at byte offset 12 of the exception; c_str returns
+    /// its character pointer.
     /// </summary>
-    public static unsafe sbyte* gg(logic_error* @this)
+    public static unsafe sbyte* what(logic_error* @this)
     {
-        return xc((f*)((nint)@this + 12));
+        return c_str((@string*)((nint)@this + 12));
     }
 
 
@@ -580,7 +579,7 @@ internal partial class Module
     /// a valid value.
     /// </summary>
     [SpecialName]
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* gn(MTCPlusPlusAPI.SBackMapArrayEntry* @this)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* ctor(MTCPlusPlusAPI.SBackMapArrayEntry* @this)
     {
         *(int*)@this = -1;
         *(int*)((nint)@this + 4) = -1;
@@ -591,11 +590,11 @@ internal partial class Module
 
 
     /// <summary>
-    /// Reads the message the same way as gg, from the string at offset 12.
+    /// Reads the message the same way as what, from the string at offset 12.
     /// </summary>
-    public static unsafe sbyte* gp(MTCPlusPlusAPI.MTException* @this)
+    public static unsafe sbyte* what(MTCPlusPlusAPI.MTException* @this)
     {
-        return xc((f*)((nint)@this + 12));
+        return c_str((@string*)((nint)@this + 12));
     }
 
 
@@ -603,7 +602,7 @@ internal partial class Module
     /// An empty language pair has both 4-byte fields set to 0.
     /// </summary>
     [SpecialName]
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* gs(MTCPlusPlusAPI.MTLanguagePair* @this)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* ctor(MTCPlusPlusAPI.MTLanguagePair* @this)
     {
         *(int*)@this = 0;
         *(int*)((nint)@this + 4) = 0;
@@ -615,7 +614,7 @@ internal partial class Module
     /// The two values are stored in argument order: x1 at offset 0 and x2 at offset 4.
     /// </summary>
     [SpecialName]
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* gs(MTCPlusPlusAPI.MTLanguagePair* @this, uint x1, uint x2)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* ctor(MTCPlusPlusAPI.MTLanguagePair* @this, uint x1, uint x2)
     {
         *(int*)@this = (int)x1;
         *(int*)((nint)@this + 4) = (int)x2;
@@ -624,21 +623,21 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe c* jh(c* @this, c* __unnamed000)
+    public static unsafe c* ctor(c* @this, c* __unnamed000)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe e* ji(e* @this)
+    public static unsafe allocator<ushort>* ctor(allocator<ushort>* @this)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe e* ji(e* @this, e* __unnamed000)
+    public static unsafe allocator<ushort>* ctor(allocator<ushort>* @this, allocator<ushort>* __unnamed000)
     {
         return @this;
     }
@@ -648,21 +647,21 @@ internal partial class Module
     /// A sentry's state is the byte at offset 4; any non-zero value counts as true.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool jl(l.sentry* @this)
+    public static unsafe bool operator_bool(l.sentry* @this)
     {
         return *(byte*)((nint)@this + 4) != 0;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool jn(n.sentry* @this)
+    public static unsafe bool operator_bool(n.sentry* @this)
     {
         return *(byte*)((nint)@this + 4) != 0;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool jq(o.sentry* @this)
+    public static unsafe bool operator_bool(o.sentry* @this)
     {
         return *(byte*)((nint)@this + 4) != 0;
     }
@@ -673,7 +672,7 @@ internal partial class Module
     /// not touched.
     /// </summary>
     [SpecialName]
-    public static unsafe u* js(u* @this)
+    public static unsafe vector<uint>* ctor(vector<uint>* @this)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -683,12 +682,12 @@ internal partial class Module
 
 
     /// <summary>
-    /// Builds an array of _Count copies of *_Val through mh.
+    /// Builds an array of _Count copies of *_Val through construct_n.
     /// </summary>
     [SpecialName]
-    public static unsafe u* js(u* @this, uint _Count, uint* _Val)
+    public static unsafe vector<uint>* ctor(vector<uint>* @this, uint _Count, uint* _Val)
     {
-        mh(@this, _Count, (uint*)_Val);
+        construct_n(@this, _Count, (uint*)_Val);
         return @this;
     }
 
@@ -696,7 +695,7 @@ internal partial class Module
     /// <summary>
     /// Frees the buffer if there is one and zeroes the pointers, so calling it twice is harmless.
     /// </summary>
-    public static unsafe void jt(u* @this)
+    public static unsafe void dtor(vector<uint>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -714,7 +713,7 @@ internal partial class Module
     /// capacity at +12; all three are zero when nothing is allocated. Self-assignment returns at
     /// once, with nothing freed or copied.
     /// </summary>
-    public static unsafe u* ju(u* @this, u* _Right)
+    public static unsafe vector<uint>* operator_assign(vector<uint>* @this, vector<uint>* _Right)
     {
         if ((nint)@this != (nint)_Right)
         {
@@ -750,7 +749,7 @@ internal partial class Module
                 // last are not cleared.
                 if ((uint)rightSize <= (uint)size)
                 {
-                    uh((uint*)rightFirst, (uint*)rightLast, (uint*)p, default(_Scalar_ptr_iterator_tag));
+                    copy((uint*)rightFirst, (uint*)rightLast, (uint*)p, default(_Scalar_ptr_iterator_tag));
                     uint newFirst = (uint)(*(int*)((nint)_Right + 4));
                     int newSize = newFirst == 0 ? 0 : *(int*)((nint)_Right + 8) - (int)newFirst >> 2;
                     *(int*)((nint)@this + 8) = newSize * 4 + *(int*)((nint)@this + 4);
@@ -766,25 +765,25 @@ internal partial class Module
                         // The first part overwrites live slots, and the rest is appended after the
                         // current last. Example: with 3 live elements and a 5-element source,
                         // elements 0 to 2 overwrite and 3 to 4 go at offsets 12 to 19 from first.
-                        uint* mid = (uint*)(jy(@this) * 4u + rightFirst);
-                        uh((uint*)rightFirst, mid, (uint*)p, default(_Scalar_ptr_iterator_tag));
-                        *(int*)((nint)@this + 8) = (int)vz(mid, (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)@this + 8)), (bf*)@this, default(_Scalar_ptr_iterator_tag));
+                        uint* mid = (uint*)(Module.size(@this) * 4u + rightFirst);
+                        copy((uint*)rightFirst, mid, (uint*)p, default(_Scalar_ptr_iterator_tag));
+                        *(int*)((nint)@this + 8) = (int)uninitialized_copy(mid, (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)@this + 8)), (allocator<uint>*)@this, default(_Scalar_ptr_iterator_tag));
                     }
                     else
                     {
                         // The source needs more than the current capacity, so the old buffer is
-                        // freed before a new one of exactly the source's size is allocated. ml
-                        // zeroes the pointers first, so nothing refers to the freed block
+                        // freed before a new one of exactly the source's size is allocated.
+                        // allocate zeroes the pointers first, so nothing refers to the freed block
                         // afterwards.
                         if (p != 0)
                         {
                             delete((void*)p);
                         }
-                        // ml returns false only for a zero count, and rightSize is non-zero here,
-                        // so the copy always runs.
-                        if (ml(@this, jy(_Right)))
+                        // allocate returns false only for a zero count, and rightSize is non-zero
+                        // here, so the copy always runs.
+                        if (allocate(@this, Module.size(_Right)))
                         {
-                            *(int*)((nint)@this + 8) = (int)vz((uint*)(*(int*)((nint)_Right + 4)), (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)@this + 4)), (bf*)@this, default(_Scalar_ptr_iterator_tag));
+                            *(int*)((nint)@this + 8) = (int)uninitialized_copy((uint*)(*(int*)((nint)_Right + 4)), (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)@this + 4)), (allocator<uint>*)@this, default(_Scalar_ptr_iterator_tag));
                         }
                     }
                 }
@@ -794,14 +793,14 @@ internal partial class Module
     }
 
 
-    public static unsafe u.iterator* jw(u* @this, u.iterator* __result)
+    public static unsafe vector<uint>.iterator* begin(vector<uint>* @this, vector<uint>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe u.iterator* jx(u* @this, u.iterator* __result)
+    public static unsafe vector<uint>.iterator* end(vector<uint>* @this, vector<uint>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
@@ -811,7 +810,7 @@ internal partial class Module
     /// <summary>
     /// Element count is (last - first) / 4. An unallocated array reports 0 without reading last.
     /// </summary>
-    public static unsafe uint jy(u* @this)
+    public static unsafe uint size(vector<uint>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -824,31 +823,31 @@ internal partial class Module
 
 
     /// <summary>
-    /// Appends *_Val. A full array grows by half its capacity, and by at least one slot: ml takes
-    /// the new block, the elements are copied into it, and the old block is freed. The value is
-    /// read first, since it may lie in the old block.
+    /// Appends *_Val. A full array grows by half its capacity, and by at least one slot: allocate
+    /// takes the new block, the elements are copied into it, and the old block is freed. The value
+    /// is read first, since it may lie in the old block.
     /// </summary>
-    public static unsafe void ka(u* @this, uint* _Val)
+    public static unsafe void push_back(vector<uint>* @this, uint* _Val)
     {
         uint val = *_Val;
-        uint capacity = mi(@this);
-        if (jy(@this) == capacity)
+        uint capacity = Module.capacity(@this);
+        if (size(@this) == capacity)
         {
             uint p = (uint)(*(int*)((nint)@this + 4));
             int last = *(int*)((nint)@this + 8);
-            ml(@this, capacity + (capacity >> 1 == 0 ? 1 : capacity >> 1));
-            *(int*)((nint)@this + 8) = (int)vz((uint*)p, (uint*)last, (uint*)(*(int*)((nint)@this + 4)), (bf*)@this, default(_Scalar_ptr_iterator_tag));
+            allocate(@this, capacity + (capacity >> 1 == 0 ? 1 : capacity >> 1));
+            *(int*)((nint)@this + 8) = (int)uninitialized_copy((uint*)p, (uint*)last, (uint*)(*(int*)((nint)@this + 4)), (allocator<uint>*)@this, default(_Scalar_ptr_iterator_tag));
             if (p != 0)
             {
                 delete((void*)p);
             }
         }
-        wu((bf*)@this, (uint*)(*(int*)((nint)@this + 8)), &val);
+        construct((allocator<uint>*)@this, (uint*)(*(int*)((nint)@this + 8)), &val);
         *(int*)((nint)@this + 8) = *(int*)((nint)@this + 8) + 4;
     }
 
 
-    public static unsafe void kb(u* @this)
+    public static unsafe void clear(vector<uint>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -861,13 +860,13 @@ internal partial class Module
     }
 
 
-    public static unsafe uint* kc(u.iterator* @this)
+    public static unsafe uint* operator_deref(vector<uint>.iterator* @this)
     {
         return (uint*)(*(int*)@this);
     }
 
 
-    public static unsafe uint* kf(u.const_iterator* @this)
+    public static unsafe uint* operator_deref(vector<uint>.const_iterator* @this)
     {
         return (uint*)(*(int*)@this);
     }
@@ -876,7 +875,7 @@ internal partial class Module
     /// <summary>
     /// Advances by one 4-byte element.
     /// </summary>
-    public static unsafe u.const_iterator* kg(u.const_iterator* @this)
+    public static unsafe vector<uint>.const_iterator* operator_increment(vector<uint>.const_iterator* @this)
     {
         *(int*)@this = *(int*)@this + 4;
         return @this;
@@ -884,14 +883,14 @@ internal partial class Module
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool kh(u.const_iterator* @this, u.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(vector<uint>.const_iterator* @this, vector<uint>.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
     [SpecialName]
-    public static unsafe v* ki(v* @this)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>* ctor(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -900,7 +899,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void kj(v* @this)
+    public static unsafe void dtor(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -913,21 +912,21 @@ internal partial class Module
     }
 
 
-    public static unsafe v.iterator* kk(v* @this, v.iterator* __result)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* begin(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe v.iterator* kl(v* @this, v.iterator* __result)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* end(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
     }
 
 
-    public static unsafe void kn(v* @this)
+    public static unsafe void clear(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -941,7 +940,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe z* ko(z* @this)
+    public static unsafe vector<ushort>* ctor(vector<ushort>* @this)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -950,7 +949,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void kp(z* @this)
+    public static unsafe void dtor(vector<ushort>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -964,11 +963,11 @@ internal partial class Module
 
 
     /// <summary>
-    /// Copy-assignment for the 2-byte element array. It follows the same three cases as ju: empty
-    /// source, source fits in the current size, source fits in the capacity, or reallocate. Sizes
-    /// use a shift of 1 because elements are 2 bytes.
+    /// Copy-assignment for the 2-byte element array. It follows the same three cases as the 4-byte
+    /// operator_assign: empty source, source fits in the current size, source fits in the capacity,
+    /// or reallocate. Sizes use a shift of 1 because elements are 2 bytes.
     /// </summary>
-    public static unsafe z* kq(z* @this, z* _Right)
+    public static unsafe vector<ushort>* operator_assign(vector<ushort>* @this, vector<ushort>* _Right)
     {
         if ((nint)@this != (nint)_Right)
         {
@@ -998,7 +997,7 @@ internal partial class Module
                 int size = p == 0 ? 0 : *(int*)((nint)@this + 8) - (int)p >> 1;
                 if ((uint)rightSize <= (uint)size)
                 {
-                    uk((ushort*)rightFirst, (ushort*)rightLast, (ushort*)p, default(_Scalar_ptr_iterator_tag));
+                    copy((ushort*)rightFirst, (ushort*)rightLast, (ushort*)p, default(_Scalar_ptr_iterator_tag));
                     uint newFirst = (uint)(*(int*)((nint)_Right + 4));
                     int newSize = newFirst == 0 ? 0 : *(int*)((nint)_Right + 8) - (int)newFirst >> 1;
                     *(int*)((nint)@this + 8) = newSize * 2 + *(int*)((nint)@this + 4);
@@ -1011,21 +1010,21 @@ internal partial class Module
                         // The source is split at this array's current size. The part before mid
                         // overwrites live elements, and the part from mid on is appended at the
                         // old last.
-                        ushort* mid = (ushort*)(nk(@this) * 2u + rightFirst);
-                        uk((ushort*)rightFirst, mid, (ushort*)p, default(_Scalar_ptr_iterator_tag));
-                        *(int*)((nint)@this + 8) = (int)wc(mid, (ushort*)(*(int*)((nint)_Right + 8)), (ushort*)(*(int*)((nint)@this + 8)), (e*)@this, default(_Scalar_ptr_iterator_tag));
+                        ushort* mid = (ushort*)(Module.size(@this) * 2u + rightFirst);
+                        copy((ushort*)rightFirst, mid, (ushort*)p, default(_Scalar_ptr_iterator_tag));
+                        *(int*)((nint)@this + 8) = (int)uninitialized_copy(mid, (ushort*)(*(int*)((nint)_Right + 8)), (ushort*)(*(int*)((nint)@this + 8)), (allocator<ushort>*)@this, default(_Scalar_ptr_iterator_tag));
                     }
                     else
                     {
-                        // The old block is released before nn allocates exactly nk(_Right)
-                        // elements, and nn clears the pointers before allocating.
+                        // The old block is released before allocate takes exactly size(_Right)
+                        // elements, and allocate clears the pointers before allocating.
                         if (p != 0)
                         {
                             delete((void*)p);
                         }
-                        if (nn(@this, nk(_Right)))
+                        if (allocate(@this, Module.size(_Right)))
                         {
-                            *(int*)((nint)@this + 8) = (int)wc((ushort*)(*(int*)((nint)_Right + 4)), (ushort*)(*(int*)((nint)_Right + 8)), (ushort*)(*(int*)((nint)@this + 4)), (e*)@this, default(_Scalar_ptr_iterator_tag));
+                            *(int*)((nint)@this + 8) = (int)uninitialized_copy((ushort*)(*(int*)((nint)_Right + 4)), (ushort*)(*(int*)((nint)_Right + 8)), (ushort*)(*(int*)((nint)@this + 4)), (allocator<ushort>*)@this, default(_Scalar_ptr_iterator_tag));
                         }
                     }
                 }
@@ -1038,43 +1037,44 @@ internal partial class Module
     /// <summary>
     /// Resizes with new elements filled with 0.
     /// </summary>
-    public static unsafe void kr(z* @this, uint _Newsize)
+    public static unsafe void resize(vector<ushort>* @this, uint _Newsize)
     {
-        kr(@this, _Newsize, (ushort)0u);
+        resize(@this, _Newsize, (ushort)0u);
     }
 
 
     /// <summary>
     /// Shrinking moves last back, and the slots past it are not cleared. Growing appends copies of
-    /// _Val through kt, which reallocates when the capacity is short.
+    /// _Val through push_back, which reallocates when the capacity is short.
     /// </summary>
-    public static unsafe void kr(z* @this, uint _Newsize, ushort _Val)
+    public static unsafe void resize(vector<ushort>* @this, uint _Newsize, ushort _Val)
     {
-        uint size = nk(@this);
+        uint size = Module.size(@this);
         if (_Newsize < size)
         {
             *(int*)((nint)@this + 8) = (int)(_Newsize * 2) + *(int*)((nint)@this + 4);
         }
         for (; size < _Newsize; size++)
         {
-            kt(@this, &_Val);
+            push_back(@this, &_Val);
         }
     }
 
 
     /// <summary>
-    /// Same as ka, for the 2-byte array: a full array grows by half its capacity through nn.
+    /// Same as push_back, for the 2-byte array: a full array grows by half its capacity through
+    /// allocate.
     /// </summary>
-    public static unsafe void kt(z* @this, ushort* _Val)
+    public static unsafe void push_back(vector<ushort>* @this, ushort* _Val)
     {
         ushort val = *_Val;
-        uint capacity = nh(@this);
-        if (nk(@this) == capacity)
+        uint capacity = Module.capacity(@this);
+        if (size(@this) == capacity)
         {
             uint p = (uint)(*(int*)((nint)@this + 4));
             int last = *(int*)((nint)@this + 8);
-            nn(@this, capacity + (capacity >> 1 == 0 ? 1 : capacity >> 1));
-            *(int*)((nint)@this + 8) = (int)wc((ushort*)p, (ushort*)last, (ushort*)(*(int*)((nint)@this + 4)), (e*)@this, default(_Scalar_ptr_iterator_tag));
+            allocate(@this, capacity + (capacity >> 1 == 0 ? 1 : capacity >> 1));
+            *(int*)((nint)@this + 8) = (int)uninitialized_copy((ushort*)p, (ushort*)last, (ushort*)(*(int*)((nint)@this + 4)), (allocator<ushort>*)@this, default(_Scalar_ptr_iterator_tag));
             if (p != 0)
             {
                 delete((void*)p);
@@ -1086,7 +1086,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe y* ku(y* @this)
+    public static unsafe vector<wstring>* ctor(vector<wstring>* @this)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1096,16 +1096,16 @@ internal partial class Module
 
 
     /// <summary>
-    /// Elements of this array own their own storage. Each 28-byte element is destroyed through tm
-    /// before the block is freed; freeing alone would not run xy on them.
+    /// Elements of this array own their own storage. Each 28-byte element is destroyed through
+    /// destroy before the block is freed; freeing alone would not run dtor on them.
     /// </summary>
-    public static unsafe void kv(y* @this)
+    public static unsafe void dtor(vector<wstring>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
         {
             _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-            tm((x*)p, (x*)(*(int*)((nint)@this + 8)), (bh*)@this, _Nonscalar_ptr_iterator_tag);
+            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
             delete((void*)(*(int*)((nint)@this + 4)));
         }
         *(int*)((nint)@this + 4) = 0;
@@ -1114,28 +1114,28 @@ internal partial class Module
     }
 
 
-    public static unsafe y.iterator* kw(y* @this, y.iterator* __result)
+    public static unsafe vector<wstring>.iterator* begin(vector<wstring>* @this, vector<wstring>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe y.const_iterator* kw(y* @this, y.const_iterator* __result)
+    public static unsafe vector<wstring>.const_iterator* begin(vector<wstring>* @this, vector<wstring>.const_iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe y.iterator* kx(y* @this, y.iterator* __result)
+    public static unsafe vector<wstring>.iterator* end(vector<wstring>* @this, vector<wstring>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
     }
 
 
-    public static unsafe y.const_iterator* kx(y* @this, y.const_iterator* __result)
+    public static unsafe vector<wstring>.const_iterator* end(vector<wstring>* @this, vector<wstring>.const_iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
@@ -1143,15 +1143,15 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same release sequence as kv: destroy each element, free the block, then zero the pointers.
+    /// Same release sequence as dtor: destroy each element, free the block, then zero the pointers.
     /// </summary>
-    public static unsafe void kz(y* @this)
+    public static unsafe void clear(vector<wstring>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
         {
             _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-            tm((x*)p, (x*)(*(int*)((nint)@this + 8)), (bh*)@this, _Nonscalar_ptr_iterator_tag);
+            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
             delete((void*)(*(int*)((nint)@this + 4)));
         }
         *(int*)((nint)@this + 4) = 0;
@@ -1160,16 +1160,16 @@ internal partial class Module
     }
 
 
-    public static unsafe x* la(y.const_iterator* @this)
+    public static unsafe wstring* operator_deref(vector<wstring>.const_iterator* @this)
     {
-        return (x*)(*(int*)@this);
+        return (wstring*)(*(int*)@this);
     }
 
 
     /// <summary>
     /// Advances by one 28-byte element.
     /// </summary>
-    public static unsafe y.const_iterator* lb(y.const_iterator* @this)
+    public static unsafe vector<wstring>.const_iterator* operator_increment(vector<wstring>.const_iterator* @this)
     {
         *(int*)@this = *(int*)@this + 28;
         return @this;
@@ -1177,14 +1177,14 @@ internal partial class Module
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool lc(y.const_iterator* @this, y.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(vector<wstring>.const_iterator* @this, vector<wstring>.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
     [SpecialName]
-    public static unsafe ac* ld(ac* @this)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>* ctor(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1193,7 +1193,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void le(ac* @this)
+    public static unsafe void dtor(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1206,21 +1206,21 @@ internal partial class Module
     }
 
 
-    public static unsafe ac.iterator* lf(ac* @this, ac.iterator* __result)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* begin(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe ac.iterator* lg(ac* @this, ac.iterator* __result)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* end(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
     }
 
 
-    public static unsafe void li(ac* @this)
+    public static unsafe void clear(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1234,7 +1234,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe ad* lj(ad* @this)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>* ctor(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1243,7 +1243,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void lk(ad* @this)
+    public static unsafe void dtor(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1256,21 +1256,21 @@ internal partial class Module
     }
 
 
-    public static unsafe ad.iterator* ll(ad* @this, ad.iterator* __result)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* begin(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe ad.iterator* lm(ad* @this, ad.iterator* __result)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* end(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
     }
 
 
-    public static unsafe void lo(ad* @this)
+    public static unsafe void clear(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1283,7 +1283,7 @@ internal partial class Module
     }
 
 
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* lp(v.const_iterator* @this)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* operator_deref(vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* @this)
     {
         return (MTCPlusPlusAPI.MTLanguagePair*)(*(int*)@this);
     }
@@ -1292,7 +1292,7 @@ internal partial class Module
     /// <summary>
     /// Advances by one 8-byte language pair.
     /// </summary>
-    public static unsafe v.const_iterator* lq(v.const_iterator* @this)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* operator_increment(vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* @this)
     {
         *(int*)@this = *(int*)@this + 8;
         return @this;
@@ -1300,61 +1300,61 @@ internal partial class Module
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool lr(v.const_iterator* @this, v.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* @this, vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
-    public static unsafe x* ls(y.iterator* @this)
+    public static unsafe wstring* operator_deref(vector<wstring>.iterator* @this)
     {
-        return (x*)(*(int*)@this);
+        return (wstring*)(*(int*)@this);
     }
 
 
-    public static unsafe x* lt(y.iterator* @this)
+    public static unsafe wstring* operator_arrow(vector<wstring>.iterator* @this)
     {
-        return (x*)(*(int*)@this);
+        return (wstring*)(*(int*)@this);
     }
 
 
     /// <summary>
     /// Advances by one 28-byte element.
     /// </summary>
-    public static unsafe y.iterator* lu(y.iterator* @this)
+    public static unsafe vector<wstring>.iterator* operator_increment(vector<wstring>.iterator* @this)
     {
         *(int*)@this = *(int*)@this + 28;
         return @this;
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* lv(ac.const_iterator* @this)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* operator_deref(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* @this)
     {
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)(*(int*)@this);
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool lx(ac.const_iterator* @this, ac.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* @this, vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* ly(ad.iterator* @this)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* operator_deref(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* @this)
     {
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)(*(int*)@this);
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ma(ad.const_iterator* @this, ad.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* @this, vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
-    public static unsafe void mb(e* @this, ushort* _Ptr, uint __unnamed001)
+    public static unsafe void deallocate(allocator<ushort>* @this, ushort* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
@@ -1363,21 +1363,21 @@ internal partial class Module
     /// <summary>
     /// Allocates raw storage for _Count 2-byte elements. Nothing is constructed in it.
     /// </summary>
-    public static unsafe ushort* mc(e* @this, uint _Count)
+    public static unsafe ushort* allocate(allocator<ushort>* @this, uint _Count)
     {
         return (ushort*)@new(_Count * 2);
     }
 
 
     /// <summary>
-    /// Allocates exactly _Count slots through ml and fills them with *_Val through mo. A zero count
-    /// leaves a valid empty array.
+    /// Allocates exactly _Count slots through allocate and fills them with *_Val through
+    /// uninitialized_fill_n. A zero count leaves a valid empty array.
     /// </summary>
-    public static unsafe void mh(u* @this, uint _Count, uint* _Val)
+    public static unsafe void construct_n(vector<uint>* @this, uint _Count, uint* _Val)
     {
-        if (ml(@this, _Count))
+        if (allocate(@this, _Count))
         {
-            *(int*)((nint)@this + 8) = (int)mo(@this, (uint*)(*(int*)((nint)@this + 4)), _Count, _Val);
+            *(int*)((nint)@this + 8) = (int)uninitialized_fill_n(@this, (uint*)(*(int*)((nint)@this + 4)), _Count, _Val);
         }
     }
 
@@ -1385,7 +1385,7 @@ internal partial class Module
     /// <summary>
     /// Capacity is (end - first) / 4. It is 0 when nothing is allocated.
     /// </summary>
-    public static unsafe uint mi(u* @this)
+    public static unsafe uint capacity(vector<uint>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1397,7 +1397,7 @@ internal partial class Module
     }
 
 
-    public static unsafe u.const_iterator* jw(u* @this, u.const_iterator* __result)
+    public static unsafe vector<uint>.const_iterator* begin(vector<uint>* @this, vector<uint>.const_iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
@@ -1405,9 +1405,9 @@ internal partial class Module
 
 
     /// <summary>
-    /// The largest count that ml accepts, matching its overflow check.
+    /// The largest count that allocate accepts, matching its overflow check.
     /// </summary>
-    public static unsafe uint mj(u* @this)
+    public static unsafe uint max_size(vector<uint>* @this)
     {
         return 1073741823u;
     }
@@ -1419,7 +1419,7 @@ internal partial class Module
     /// array and returns false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ml(u* @this, uint _Capacity)
+    public static unsafe bool allocate(vector<uint>* @this, uint _Capacity)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1427,10 +1427,11 @@ internal partial class Module
         if (_Capacity != 0)
         {
             // 1073741823 is 4294967295 / 4, the largest count whose byte size still fits in 32
-            // bits. mp is called for anything larger, before the multiply could wrap.
+            // bits. throw_length_error is called for anything larger, before the multiply could
+            // wrap.
             if (1073741823u < _Capacity)
             {
-                mp(@this);
+                throw_length_error(@this);
             }
             uint num = _Capacity * 4;
             // The end of capacity is first + bytes. Example: a capacity of 5 gives 20 bytes, so
@@ -1445,12 +1446,12 @@ internal partial class Module
     }
 
 
-    public static unsafe void mm(u* @this, uint* _First, uint* _Last)
+    public static unsafe void destroy(vector<uint>* @this, uint* _First, uint* _Last)
     {
     }
 
 
-    public static unsafe void mn(u* @this)
+    public static unsafe void tidy(vector<uint>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1467,58 +1468,58 @@ internal partial class Module
     /// Fills _Count slots starting at _Ptr and returns one past the last filled slot. Example: 3
     /// slots return _Ptr + 12 bytes.
     /// </summary>
-    public static unsafe uint* mo(u* @this, uint* _Ptr, uint _Count, uint* _Val)
+    public static unsafe uint* uninitialized_fill_n(vector<uint>* @this, uint* _Ptr, uint _Count, uint* _Val)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        un(_Ptr, _Count, _Val, (bf*)@this, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<uint>*)@this, _Scalar_ptr_iterator_tag);
         return (uint*)((int)(_Count * 4) + (nint)_Ptr);
     }
 
 
     /// <summary>
-    /// The length error of ml: the count passed the maximum, so nothing is allocated.
+    /// The length error of allocate: the count passed the maximum, so nothing is allocated.
     /// </summary>
-    public static unsafe void mp(u* @this)
+    public static unsafe void throw_length_error(vector<uint>* @this)
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
 
     [SpecialName]
-    public static unsafe bl* mq(bl* @this, bf* _Al)
+    public static unsafe vector_base<uint>* ctor(vector_base<uint>* @this, allocator<uint>* _Al)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe bf* mr(bf* @this)
+    public static unsafe allocator<uint>* ctor(allocator<uint>* @this)
     {
         return @this;
     }
 
 
-    public static unsafe void ms(bf* @this, uint* _Ptr, uint __unnamed001)
+    public static unsafe void deallocate(allocator<uint>* @this, uint* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
 
-    public static unsafe uint* mt(bf* @this, uint _Count)
+    public static unsafe uint* allocate(allocator<uint>* @this, uint _Count)
     {
         return (uint*)@new(_Count * 4);
     }
 
 
     [SpecialName]
-    public static unsafe u.iterator* mu(u.iterator* @this, uint* _Ptr)
+    public static unsafe vector<uint>.iterator* ctor(vector<uint>.iterator* @this, uint* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
     }
 
 
-    public static unsafe u.iterator* kd(u.iterator* @this)
+    public static unsafe vector<uint>.iterator* operator_increment(vector<uint>.iterator* @this)
     {
         *(int*)@this = *(int*)@this + 4;
         return @this;
@@ -1529,7 +1530,7 @@ internal partial class Module
     /// Moves the iterator by _Off whole elements; a negative _Off moves it back. Example: an offset
     /// of 3 is 12 bytes.
     /// </summary>
-    public static unsafe u.iterator* mv(u.iterator* @this, int _Off)
+    public static unsafe vector<uint>.iterator* operator_add_assign(vector<uint>.iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 4;
         return @this;
@@ -1537,7 +1538,7 @@ internal partial class Module
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool mx(u.const_iterator* @this, u.const_iterator* _Right)
+    public static unsafe bool operator_equal(vector<uint>.const_iterator* @this, vector<uint>.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
@@ -1546,7 +1547,7 @@ internal partial class Module
     /// <summary>
     /// Capacity in 8-byte elements.
     /// </summary>
-    public static unsafe uint my(v* @this)
+    public static unsafe uint capacity(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1561,7 +1562,7 @@ internal partial class Module
     /// <summary>
     /// Size in 8-byte elements.
     /// </summary>
-    public static unsafe uint mz(v* @this)
+    public static unsafe uint size(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1574,10 +1575,10 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ml, but for 8-byte elements. 536870911 is 4294967295 / 8.
+    /// Same as allocate, but for 8-byte elements. 536870911 is 4294967295 / 8.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool nb(v* @this, uint _Capacity)
+    public static unsafe bool allocate(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, uint _Capacity)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1586,7 +1587,7 @@ internal partial class Module
         {
             if (536870911u < _Capacity)
             {
-                pq(@this);
+                throw_length_error(@this);
             }
             uint num = _Capacity * 8;
             int p = (int)@new(num);
@@ -1599,7 +1600,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void nc(v* @this)
+    public static unsafe void tidy(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1613,25 +1614,26 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as mo, for 8-byte language pairs: the return is _Ptr + _Count * 8.
+    /// Same as the vector<uint> uninitialized_fill_n, for 8-byte language pairs: the return is
+    /// _Ptr + _Count * 8.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* nd(v* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_fill_n(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        up(_Ptr, _Count, _Val, (bg*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.MTLanguagePair>*)@this, _Nonscalar_ptr_iterator_tag);
         return (MTCPlusPlusAPI.MTLanguagePair*)((int)(_Count * 8) + (nint)_Ptr);
     }
 
 
     [SpecialName]
-    public static unsafe bm* ne(bm* @this, bg* _Al)
+    public static unsafe vector_base<MTCPlusPlusAPI.MTLanguagePair>* ctor(vector_base<MTCPlusPlusAPI.MTLanguagePair>* @this, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe bg* nf(bg* @this)
+    public static unsafe allocator<MTCPlusPlusAPI.MTLanguagePair>* ctor(allocator<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         return @this;
     }
@@ -1640,7 +1642,7 @@ internal partial class Module
     /// <summary>
     /// Capacity in 2-byte elements.
     /// </summary>
-    public static unsafe uint nh(z* @this)
+    public static unsafe uint capacity(vector<ushort>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1652,14 +1654,14 @@ internal partial class Module
     }
 
 
-    public static unsafe z.iterator* ni(z* @this, z.iterator* __result)
+    public static unsafe vector<ushort>.iterator* begin(vector<ushort>* @this, vector<ushort>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 4);
         return __result;
     }
 
 
-    public static unsafe z.iterator* nj(z* @this, z.iterator* __result)
+    public static unsafe vector<ushort>.iterator* end(vector<ushort>* @this, vector<ushort>.iterator* __result)
     {
         *(int*)__result = *(int*)((nint)@this + 8);
         return __result;
@@ -1669,7 +1671,7 @@ internal partial class Module
     /// <summary>
     /// Size in 2-byte elements. Example: 10 bytes is 5 elements.
     /// </summary>
-    public static unsafe uint nk(z* @this)
+    public static unsafe uint size(vector<ushort>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1681,7 +1683,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void nm(z* @this)
+    public static unsafe void deallocate(vector<ushort>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1695,10 +1697,10 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ml, but for 2-byte elements. 2147483647 is 4294967295 / 2.
+    /// Same as allocate, but for 2-byte elements. 2147483647 is 4294967295 / 2.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool nn(z* @this, uint _Capacity)
+    public static unsafe bool allocate(vector<ushort>* @this, uint _Capacity)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1707,7 +1709,7 @@ internal partial class Module
         {
             if (2147483647u < _Capacity)
             {
-                pw(@this);
+                throw_length_error(@this);
             }
             uint num = _Capacity * 2;
             int p = (int)@new(num);
@@ -1720,12 +1722,12 @@ internal partial class Module
     }
 
 
-    public static unsafe void no(z* @this, ushort* _First, ushort* _Last)
+    public static unsafe void destroy(vector<ushort>* @this, ushort* _First, ushort* _Last)
     {
     }
 
 
-    public static unsafe void np(z* @this)
+    public static unsafe void tidy(vector<ushort>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1739,24 +1741,25 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as mo, for 2-byte values: the return is _Ptr + _Count * 2.
+    /// Same as the vector<uint> uninitialized_fill_n, for 2-byte values: the return is
+    /// _Ptr + _Count * 2.
     /// </summary>
-    public static unsafe ushort* nq(z* @this, ushort* _Ptr, uint _Count, ushort* _Val)
+    public static unsafe ushort* uninitialized_fill_n(vector<ushort>* @this, ushort* _Ptr, uint _Count, ushort* _Val)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        uq(_Ptr, _Count, _Val, (e*)@this, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<ushort>*)@this, _Scalar_ptr_iterator_tag);
         return (ushort*)((int)(_Count * 2) + (nint)_Ptr);
     }
 
 
     [SpecialName]
-    public static unsafe bn* nr(bn* @this, e* _Al)
+    public static unsafe vector_base<ushort>* ctor(vector_base<ushort>* @this, allocator<ushort>* _Al)
     {
         return @this;
     }
 
 
-    public static unsafe uint ns(y* @this)
+    public static unsafe uint capacity(vector<wstring>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1773,7 +1776,7 @@ internal partial class Module
     /// <summary>
     /// Size in 28-byte elements.
     /// </summary>
-    public static unsafe uint nt(y* @this)
+    public static unsafe uint size(vector<wstring>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1786,11 +1789,12 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ml, but for 28-byte elements. 153391689 is 4294967295 / 28 rounded down, so count *
-    /// 28 cannot exceed 32 bits. Slots are raw memory until something is constructed into them.
+    /// Same as allocate, but for 28-byte elements. 153391689 is 4294967295 / 28 rounded down, so
+    /// count * 28 cannot exceed 32 bits. Slots are raw memory until something is constructed into
+    /// them.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool nv(y* @this, uint _Capacity)
+    public static unsafe bool allocate(vector<wstring>* @this, uint _Capacity)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1799,7 +1803,7 @@ internal partial class Module
         {
             if (153391689u < _Capacity)
             {
-                qa(@this);
+                throw_length_error(@this);
             }
             uint num = _Capacity * 28;
             int p = (int)@new(num);
@@ -1813,15 +1817,15 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same release sequence as kv.
+    /// Same release sequence as dtor.
     /// </summary>
-    public static unsafe void nw(y* @this)
+    public static unsafe void tidy(vector<wstring>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
         {
             _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-            tm((x*)p, (x*)(*(int*)((nint)@this + 8)), (bh*)@this, _Nonscalar_ptr_iterator_tag);
+            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
             delete((void*)(*(int*)((nint)@this + 4)));
         }
         *(int*)((nint)@this + 4) = 0;
@@ -1831,53 +1835,54 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as mo, for 28-byte elements built through us: the return is _Ptr + _Count * 28.
+    /// Same as the vector<uint> uninitialized_fill_n, for 28-byte elements built through the tagged
+    /// uninitialized_fill_n: the return is _Ptr + _Count * 28.
     /// </summary>
-    public static unsafe x* nx(y* @this, x* _Ptr, uint _Count, x* _Val)
+    public static unsafe wstring* uninitialized_fill_n(vector<wstring>* @this, wstring* _Ptr, uint _Count, wstring* _Val)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        us(_Ptr, _Count, _Val, (bh*)@this, _Nonscalar_ptr_iterator_tag);
-        return (x*)((int)(_Count * 28) + (nint)_Ptr);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+        return (wstring*)((int)(_Count * 28) + (nint)_Ptr);
     }
 
 
     [SpecialName]
-    public static unsafe bo* ny(bo* @this, bh* _Al)
+    public static unsafe vector_base<wstring>* ctor(vector_base<wstring>* @this, allocator<wstring>* _Al)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe bh* nz(bh* @this)
+    public static unsafe allocator<wstring>* ctor(allocator<wstring>* @this)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe bh* nz(bh* @this, bh* __unnamed000)
+    public static unsafe allocator<wstring>* ctor(allocator<wstring>* @this, allocator<wstring>* __unnamed000)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe y.const_iterator* oa(y.const_iterator* @this, x* _Ptr)
+    public static unsafe vector<wstring>.const_iterator* ctor(vector<wstring>.const_iterator* @this, wstring* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
     }
 
 
-    public static unsafe x* ob(y.const_iterator* @this)
+    public static unsafe wstring* operator_arrow(vector<wstring>.const_iterator* @this)
     {
-        return (x*)(*(int*)@this);
+        return (wstring*)(*(int*)@this);
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool oc(y.const_iterator* @this, y.const_iterator* _Right)
+    public static unsafe bool operator_equal(vector<wstring>.const_iterator* @this, vector<wstring>.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
@@ -1886,7 +1891,7 @@ internal partial class Module
     /// <summary>
     /// Capacity in 8-byte offset/length entries.
     /// </summary>
-    public static unsafe uint od(ac* @this)
+    public static unsafe uint capacity(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1901,7 +1906,7 @@ internal partial class Module
     /// <summary>
     /// Size in 8-byte offset/length entries.
     /// </summary>
-    public static unsafe uint oe(ac* @this)
+    public static unsafe uint size(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1914,10 +1919,10 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ml, but for 8-byte offset/length entries.
+    /// Same as allocate, but for 8-byte offset/length entries.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool og(ac* @this, uint _Capacity)
+    public static unsafe bool allocate(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, uint _Capacity)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -1926,7 +1931,7 @@ internal partial class Module
         {
             if (536870911u < _Capacity)
             {
-                qg(@this);
+                throw_length_error(@this);
             }
             uint num = _Capacity * 8;
             int p = (int)@new(num);
@@ -1939,7 +1944,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void oh(ac* @this)
+    public static unsafe void tidy(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -1953,25 +1958,25 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as mo, for 8-byte offset/length entries.
+    /// Same as the vector<uint> uninitialized_fill_n, for 8-byte offset/length entries.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* oi(ac* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_fill_n(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uu(_Ptr, _Count, _Val, (bi*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.SOffsetLengthEntry>*)@this, _Nonscalar_ptr_iterator_tag);
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)((int)(_Count * 8) + (nint)_Ptr);
     }
 
 
     [SpecialName]
-    public static unsafe bp* oj(bp* @this, bi* _Al)
+    public static unsafe vector_base<MTCPlusPlusAPI.SOffsetLengthEntry>* ctor(vector_base<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe bi* ok(bi* @this)
+    public static unsafe allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* ctor(allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         return @this;
     }
@@ -1980,7 +1985,7 @@ internal partial class Module
     /// <summary>
     /// Capacity in 16-byte back-map entries.
     /// </summary>
-    public static unsafe uint ol(ad* @this)
+    public static unsafe uint capacity(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -1995,7 +2000,7 @@ internal partial class Module
     /// <summary>
     /// Size in 16-byte back-map entries.
     /// </summary>
-    public static unsafe uint om(ad* @this)
+    public static unsafe uint size(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         uint result = 0u;
@@ -2008,10 +2013,10 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ml, but for 16-byte back-map entries. 268435455 is 4294967295 / 16.
+    /// Same as allocate, but for 16-byte back-map entries. 268435455 is 4294967295 / 16.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool op(ad* @this, uint _Capacity)
+    public static unsafe bool allocate(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, uint _Capacity)
     {
         *(int*)((nint)@this + 4) = 0;
         *(int*)((nint)@this + 8) = 0;
@@ -2020,7 +2025,7 @@ internal partial class Module
         {
             if (268435455u < _Capacity)
             {
-                qm(@this);
+                throw_length_error(@this);
             }
             uint num = _Capacity * 16;
             int p = (int)@new(num);
@@ -2033,7 +2038,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void oq(ad* @this)
+    public static unsafe void tidy(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
@@ -2047,39 +2052,39 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as mo, for 16-byte back-map entries.
+    /// Same as the vector<uint> uninitialized_fill_n, for 16-byte back-map entries.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* os(ad* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_fill_n(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uw(_Ptr, _Count, _Val, (bj*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.SBackMapArrayEntry>*)@this, _Nonscalar_ptr_iterator_tag);
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)((int)(_Count * 16) + (nint)_Ptr);
     }
 
 
     [SpecialName]
-    public static unsafe bq* ot(bq* @this, bj* _Al)
+    public static unsafe vector_base<MTCPlusPlusAPI.SBackMapArrayEntry>* ctor(vector_base<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al)
     {
         return @this;
     }
 
 
     [SpecialName]
-    public static unsafe bj* ou(bj* @this)
+    public static unsafe allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* ctor(allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         return @this;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ov(v.const_iterator* @this, v.const_iterator* _Right)
+    public static unsafe bool operator_equal(vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* @this, vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
 
 
     [SpecialName]
-    public static unsafe v.iterator* ow(v.iterator* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* ctor(vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2087,7 +2092,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe y.iterator* ox(y.iterator* @this, x* _Ptr)
+    public static unsafe vector<wstring>.iterator* ctor(vector<wstring>.iterator* @this, wstring* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2097,7 +2102,7 @@ internal partial class Module
     /// <summary>
     /// Advances by one 8-byte offset/length entry.
     /// </summary>
-    public static unsafe ac.const_iterator* lw(ac.const_iterator* @this)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* operator_increment(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* @this)
     {
         *(int*)@this = *(int*)@this + 8;
         return @this;
@@ -2105,14 +2110,14 @@ internal partial class Module
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool oy(ac.const_iterator* @this, ac.const_iterator* _Right)
+    public static unsafe bool operator_equal(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* @this, vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
 
 
     [SpecialName]
-    public static unsafe ac.iterator* oz(ac.iterator* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* ctor(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2120,7 +2125,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe ad.iterator* pa(ad.iterator* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* ctor(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2130,122 +2135,122 @@ internal partial class Module
     /// <summary>
     /// Advances by one 16-byte back-map entry.
     /// </summary>
-    public static unsafe ad.iterator* lz(ad.iterator* @this)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* operator_increment(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* @this)
     {
         *(int*)@this = *(int*)@this + 16;
         return @this;
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* pb(ad.const_iterator* @this)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* operator_deref(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* @this)
     {
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)(*(int*)@this);
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool pc(ad.const_iterator* @this, ad.const_iterator* _Right)
+    public static unsafe bool operator_equal(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* @this, vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool pf(m.sentry* @this)
+    public static unsafe bool operator_bool(m.sentry* @this)
     {
         return *(byte*)((nint)@this + 4) != 0;
     }
 
 
-    public static unsafe ushort* pg(z.iterator* @this)
+    public static unsafe ushort* operator_deref(vector<ushort>.iterator* @this)
     {
         return (ushort*)(*(int*)@this);
     }
 
 
     [SpecialName]
-    public static unsafe bf* mr(bf* @this, bf* __unnamed000)
+    public static unsafe allocator<uint>* ctor(allocator<uint>* @this, allocator<uint>* __unnamed000)
     {
         return @this;
     }
 
 
-    public static unsafe uint pj(bf* @this)
+    public static unsafe uint max_size(allocator<uint>* @this)
     {
         return 1073741823u;
     }
 
 
     [SpecialName]
-    public static unsafe u.const_iterator* pl(u.const_iterator* @this, uint* _Ptr)
+    public static unsafe vector<uint>.const_iterator* ctor(vector<uint>.const_iterator* @this, uint* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
     }
 
 
-    public static unsafe u.const_iterator* pm(u.const_iterator* @this, int _Off)
+    public static unsafe vector<uint>.const_iterator* operator_add_assign(vector<uint>.const_iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 4;
         return @this;
     }
 
 
-    public static unsafe uint pn(v* @this)
+    public static unsafe uint max_size(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         return 536870911u;
     }
 
 
-    public static unsafe void po(v* @this, MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last)
+    public static unsafe void destroy(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last)
     {
     }
 
 
     /// <summary>
-    /// The length error of nb: the count passed the maximum, so nothing is allocated.
+    /// The length error of allocate: the count passed the maximum, so nothing is allocated.
     /// </summary>
-    public static unsafe void pq(v* @this)
+    public static unsafe void throw_length_error(vector<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
 
     [SpecialName]
-    public static unsafe bg* nf(bg* @this, bg* __unnamed000)
+    public static unsafe allocator<MTCPlusPlusAPI.MTLanguagePair>* ctor(allocator<MTCPlusPlusAPI.MTLanguagePair>* @this, allocator<MTCPlusPlusAPI.MTLanguagePair>* __unnamed000)
     {
         return @this;
     }
 
 
-    public static unsafe void pr(bg* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr, uint __unnamed001)
+    public static unsafe void deallocate(allocator<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
 
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* ps(bg* @this, uint _Count)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* allocate(allocator<MTCPlusPlusAPI.MTLanguagePair>* @this, uint _Count)
     {
         return (MTCPlusPlusAPI.MTLanguagePair*)@new(_Count * 8);
     }
 
 
-    public static unsafe uint pt(z* @this)
+    public static unsafe uint max_size(vector<ushort>* @this)
     {
         return 2147483647u;
     }
 
 
     /// <summary>
-    /// The length error of nn: the count passed the maximum, so nothing is allocated.
+    /// The length error of allocate: the count passed the maximum, so nothing is allocated.
     /// </summary>
-    public static unsafe void pw(z* @this)
+    public static unsafe void throw_length_error(vector<ushort>* @this)
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
 
-    public static unsafe uint px(y* @this)
+    public static unsafe uint max_size(vector<wstring>* @this)
     {
         return 153391689u;
     }
@@ -2254,114 +2259,114 @@ internal partial class Module
     /// <summary>
     /// Destroys the 28-byte elements in the range, but does not free the storage.
     /// </summary>
-    public static unsafe void py(y* @this, x* _First, x* _Last)
+    public static unsafe void destroy(vector<wstring>* @this, wstring* _First, wstring* _Last)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        tm(_First, _Last, (bh*)@this, _Nonscalar_ptr_iterator_tag);
+        destroy(_First, _Last, (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
-    /// The length error of nv: the count passed the maximum, so nothing is allocated.
+    /// The length error of allocate: the count passed the maximum, so nothing is allocated.
     /// </summary>
-    public static unsafe void qa(y* @this)
+    public static unsafe void throw_length_error(vector<wstring>* @this)
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
 
-    public static unsafe void qb(bh* @this, x* _Ptr, uint __unnamed001)
+    public static unsafe void deallocate(allocator<wstring>* @this, wstring* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
 
-    public static unsafe x* qc(bh* @this, uint _Count)
+    public static unsafe wstring* allocate(allocator<wstring>* @this, uint _Count)
     {
-        return (x*)@new(_Count * 28);
+        return (wstring*)@new(_Count * 28);
     }
 
 
-    public static unsafe uint qd(ac* @this)
+    public static unsafe uint max_size(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         return 536870911u;
     }
 
 
-    public static unsafe void qe(ac* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last)
+    public static unsafe void destroy(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last)
     {
     }
 
 
     /// <summary>
-    /// The length error of og: the count passed the maximum, so nothing is allocated.
+    /// The length error of allocate: the count passed the maximum, so nothing is allocated.
     /// </summary>
-    public static unsafe void qg(ac* @this)
+    public static unsafe void throw_length_error(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
 
     [SpecialName]
-    public static unsafe bi* ok(bi* @this, bi* __unnamed000)
+    public static unsafe allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* ctor(allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* __unnamed000)
     {
         return @this;
     }
 
 
-    public static unsafe void qh(bi* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr, uint __unnamed001)
+    public static unsafe void deallocate(allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* qi(bi* @this, uint _Count)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* allocate(allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, uint _Count)
     {
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)@new(_Count * 8);
     }
 
 
-    public static unsafe uint qj(ad* @this)
+    public static unsafe uint max_size(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         return 268435455u;
     }
 
 
-    public static unsafe void qk(ad* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last)
+    public static unsafe void destroy(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last)
     {
     }
 
 
     /// <summary>
-    /// The length error of op: the count passed the maximum, so nothing is allocated.
+    /// The length error of allocate: the count passed the maximum, so nothing is allocated.
     /// </summary>
-    public static unsafe void qm(ad* @this)
+    public static unsafe void throw_length_error(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
 
     [SpecialName]
-    public static unsafe bj* ou(bj* @this, bj* __unnamed000)
+    public static unsafe allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* ctor(allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* __unnamed000)
     {
         return @this;
     }
 
 
-    public static unsafe void qn(bj* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr, uint __unnamed001)
+    public static unsafe void deallocate(allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* qo(bj* @this, uint _Count)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* allocate(allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, uint _Count)
     {
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)@new(_Count * 16);
     }
 
 
     [SpecialName]
-    public static unsafe v.const_iterator* qp(v.const_iterator* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* ctor(vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2369,7 +2374,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe ac.const_iterator* qu(ac.const_iterator* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* ctor(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2377,7 +2382,7 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe ad.const_iterator* qz(ad.const_iterator* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* ctor(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2385,27 +2390,27 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe z.iterator* rc(z.iterator* @this, ushort* _Ptr)
+    public static unsafe vector<ushort>.iterator* ctor(vector<ushort>.iterator* @this, ushort* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
     }
 
 
-    public static unsafe z.iterator* rd(z.iterator* @this, int _Off)
+    public static unsafe vector<ushort>.iterator* operator_add_assign(vector<ushort>.iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 2;
         return @this;
     }
 
 
-    public static unsafe ushort* rf(z.const_iterator* @this)
+    public static unsafe ushort* operator_deref(vector<ushort>.const_iterator* @this)
     {
         return (ushort*)(*(int*)@this);
     }
 
 
-    public static unsafe uint rg(e* @this)
+    public static unsafe uint max_size(allocator<ushort>* @this)
     {
         return 2147483647u;
     }
@@ -2415,19 +2420,19 @@ internal partial class Module
     /// The distance in elements between two iterators; it is negative if this iterator precedes
     /// _Right.
     /// </summary>
-    public static unsafe int rh(u.const_iterator* @this, u.const_iterator* _Right)
+    public static unsafe int operator_subtract(vector<uint>.const_iterator* @this, vector<uint>.const_iterator* _Right)
     {
         return *(int*)@this - *(int*)_Right >> 2;
     }
 
 
-    public static unsafe uint ri(bg* @this)
+    public static unsafe uint max_size(allocator<MTCPlusPlusAPI.MTLanguagePair>* @this)
     {
         return 536870911u;
     }
 
 
-    public static unsafe uint rj(bh* @this)
+    public static unsafe uint max_size(allocator<wstring>* @this)
     {
         return 153391689u;
     }
@@ -2436,72 +2441,72 @@ internal partial class Module
     /// <summary>
     /// Element distance with a divisor of 28. Example: 56 bytes is 2 elements.
     /// </summary>
-    public static unsafe int rk(y.const_iterator* @this, y.const_iterator* _Right)
+    public static unsafe int operator_subtract(vector<wstring>.const_iterator* @this, vector<wstring>.const_iterator* _Right)
     {
         return (*(int*)@this - *(int*)_Right) / 28;
     }
 
 
-    public static unsafe uint rl(bi* @this)
+    public static unsafe uint max_size(allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* @this)
     {
         return 536870911u;
     }
 
 
-    public static unsafe uint rm(bj* @this)
+    public static unsafe uint max_size(allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* @this)
     {
         return 268435455u;
     }
 
 
-    public static unsafe int rn(v.const_iterator* @this, v.const_iterator* _Right)
+    public static unsafe int operator_subtract(vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* @this, vector<MTCPlusPlusAPI.MTLanguagePair>.const_iterator* _Right)
     {
         return *(int*)@this - *(int*)_Right >> 3;
     }
 
 
-    public static unsafe v.iterator* ro(v.iterator* @this, int _Off)
+    public static unsafe vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* operator_add_assign(vector<MTCPlusPlusAPI.MTLanguagePair>.iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 8;
         return @this;
     }
 
 
-    public static unsafe y.iterator* rp(y.iterator* @this, int _Off)
+    public static unsafe vector<wstring>.iterator* operator_add_assign(vector<wstring>.iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 28;
         return @this;
     }
 
 
-    public static unsafe int rq(ac.const_iterator* @this, ac.const_iterator* _Right)
+    public static unsafe int operator_subtract(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* @this, vector<MTCPlusPlusAPI.SOffsetLengthEntry>.const_iterator* _Right)
     {
         return *(int*)@this - *(int*)_Right >> 3;
     }
 
 
-    public static unsafe ac.iterator* rr(ac.iterator* @this, int _Off)
+    public static unsafe vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* operator_add_assign(vector<MTCPlusPlusAPI.SOffsetLengthEntry>.iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 8;
         return @this;
     }
 
 
-    public static unsafe ad.iterator* rs(ad.iterator* @this, int _Off)
+    public static unsafe vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* operator_add_assign(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.iterator* @this, int _Off)
     {
         *(int*)@this = *(int*)@this + _Off * 16;
         return @this;
     }
 
 
-    public static unsafe int rt(ad.const_iterator* @this, ad.const_iterator* _Right)
+    public static unsafe int operator_subtract(vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* @this, vector<MTCPlusPlusAPI.SBackMapArrayEntry>.const_iterator* _Right)
     {
         return *(int*)@this - *(int*)_Right >> 4;
     }
 
 
     [SpecialName]
-    public static unsafe z.const_iterator* ru(z.const_iterator* @this, ushort* _Ptr)
+    public static unsafe vector<ushort>.const_iterator* ctor(vector<ushort>.const_iterator* @this, ushort* _Ptr)
     {
         *(int*)@this = (int)_Ptr;
         return @this;
@@ -2511,168 +2516,168 @@ internal partial class Module
     /// <summary>
     /// Element distance for 2-byte characters.
     /// </summary>
-    public static unsafe int rv(z.const_iterator* @this, z.const_iterator* _Right)
+    public static unsafe int operator_subtract(vector<ushort>.const_iterator* @this, vector<ushort>.const_iterator* _Right)
     {
         return *(int*)@this - *(int*)_Right >> 1;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool rw(z.const_iterator* @this, z.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(vector<ushort>.const_iterator* @this, vector<ushort>.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool rx(z.const_iterator* @this, z.const_iterator* _Right)
+    public static unsafe bool operator_equal(vector<ushort>.const_iterator* @this, vector<ushort>.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
 
 
     /// <summary>
-    /// The insert iterator stores only the container pointer; each write through vj appends to that
-    /// container.
+    /// The insert iterator stores only the container pointer; each write through operator_assign
+    /// appends to that container.
     /// </summary>
-    public static unsafe w* sj(w* @this, u* _Cont)
+    public static unsafe back_insert_iterator<vector<uint>>* back_inserter(back_insert_iterator<vector<uint>>* @this, vector<uint>* _Cont)
     {
         *(int*)@this = (int)_Cont;
         return @this;
     }
 
 
-    public static unsafe w* sk(w* @this, u.iterator _First, u.iterator _Last, w _Dest)
+    public static unsafe back_insert_iterator<vector<uint>>* copy(back_insert_iterator<vector<uint>>* @this, vector<uint>.iterator _First, vector<uint>.iterator _Last, back_insert_iterator<vector<uint>> _Dest)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        ue(@this, _First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        copy(@this, _First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
         return @this;
     }
 
 
-    public static unsafe ab* sl(ab* @this, z* _Cont)
+    public static unsafe back_insert_iterator<vector<ushort>>* back_inserter(back_insert_iterator<vector<ushort>>* @this, vector<ushort>* _Cont)
     {
         *(int*)@this = (int)_Cont;
         return @this;
     }
 
 
-    public static unsafe ab* sm(ab* @this, x.const_iterator _First, x.const_iterator _Last, ab _Dest)
+    public static unsafe back_insert_iterator<vector<ushort>>* copy(back_insert_iterator<vector<ushort>>* @this, wstring.const_iterator _First, wstring.const_iterator _Last, back_insert_iterator<vector<ushort>> _Dest)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        ug(@this, _First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        copy(@this, _First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
         return @this;
     }
 
 
-    public static unsafe uint* sn(uint* _First, uint* _Last, uint* _Dest)
+    public static unsafe uint* copy(uint* _First, uint* _Last, uint* _Dest)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return uh(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe uint* so(u* @this, uint* _First, uint* _Last, uint* _Ptr)
+    public static unsafe uint* uninitialized_copy(vector<uint>* @this, uint* _First, uint* _Last, uint* _Ptr)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return vz(_First, _Last, _Ptr, (bf*)@this, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<uint>*)@this, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe uint* sp(u* @this, u.iterator _First, u.iterator _Last, uint* _Ptr)
+    public static unsafe uint* uninitialized_copy(vector<uint>* @this, vector<uint>.iterator _First, vector<uint>.iterator _Last, uint* _Ptr)
     {
-        return uj(_First, _Last, _Ptr, (bf*)@this);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<uint>*)@this);
     }
 
 
-    public static unsafe ushort* sq(ushort* _First, ushort* _Last, ushort* _Dest)
-    {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return uk(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
-    }
-
-
-    public static unsafe ushort* sr(z* @this, ushort* _First, ushort* _Last, ushort* _Ptr)
+    public static unsafe ushort* copy(ushort* _First, ushort* _Last, ushort* _Dest)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return wc(_First, _Last, _Ptr, (e*)@this, _Scalar_ptr_iterator_tag);
+        return copy(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe x* ss(y* @this, y.const_iterator _First, y.const_iterator _Last, x* _Ptr)
+    public static unsafe ushort* uninitialized_copy(vector<ushort>* @this, ushort* _First, ushort* _Last, ushort* _Ptr)
     {
-        return um(_First, _Last, _Ptr, (bh*)@this);
+        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<ushort>*)@this, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe ushort* st(uint _Count, ushort* __unnamed001)
+    public static unsafe wstring* uninitialized_copy(vector<wstring>* @this, vector<wstring>.const_iterator _First, vector<wstring>.const_iterator _Last, wstring* _Ptr)
+    {
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<wstring>*)@this);
+    }
+
+
+    public static unsafe ushort* allocate(uint _Count, ushort* __unnamed001)
     {
         return (ushort*)((nint)@new(_Count * 2));
     }
 
 
-    public static unsafe void su(uint* _First, uint* _Last, bf* _Al)
+    public static unsafe void destroy(uint* _First, uint* _Last, allocator<uint>* _Al)
     {
     }
 
 
-    public static unsafe void sv(uint* _First, uint _Count, uint* _Val, bf* _Al)
+    public static unsafe void uninitialized_fill_n(uint* _First, uint _Count, uint* _Val, allocator<uint>* _Al)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        un(_First, _Count, _Val, _Al, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe uint* sw(uint _Count, uint* __unnamed001)
+    public static unsafe uint* allocate(uint _Count, uint* __unnamed001)
     {
         return (uint*)@new(_Count * 4);
     }
 
 
-    public static unsafe void sx(MTCPlusPlusAPI.MTLanguagePair* _First, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val, bg* _Al)
+    public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.MTLanguagePair* _First, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        up(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void sy(ushort* _First, ushort* _Last, e* _Al)
+    public static unsafe void destroy(ushort* _First, ushort* _Last, allocator<ushort>* _Al)
     {
     }
 
 
-    public static unsafe void sz(ushort* _First, uint _Count, ushort* _Val, e* _Al)
+    public static unsafe void uninitialized_fill_n(ushort* _First, uint _Count, ushort* _Val, allocator<ushort>* _Al)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        uq(_First, _Count, _Val, _Al, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void ta(x* _First, uint _Count, x* _Val, bh* _Al)
+    public static unsafe void uninitialized_fill_n(wstring* _First, uint _Count, wstring* _Val, allocator<wstring>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        us(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void tb(MTCPlusPlusAPI.SOffsetLengthEntry* _First, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val, bi* _Al)
+    public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.SOffsetLengthEntry* _First, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uu(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void tc(MTCPlusPlusAPI.SBackMapArrayEntry* _First, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val, bj* _Al)
+    public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.SBackMapArrayEntry* _First, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uw(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
     /// Fills [_First, _Last) with *_Val. When _First equals _Last, nothing is written.
     /// </summary>
-    public static unsafe void td(uint* _First, uint* _Last, uint* _Val)
+    public static unsafe void fill(uint* _First, uint* _Last, uint* _Val)
     {
         while (_First != _Last)
         {
@@ -2682,42 +2687,42 @@ internal partial class Module
     }
 
 
-    public static unsafe uint* te(uint* _First, uint* _Last, uint* _Dest)
+    public static unsafe uint* copy_backward(uint* _First, uint* _Last, uint* _Dest)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return ux(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void tf(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, bg* _Al)
+    public static unsafe void destroy(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al)
     {
     }
 
 
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* tg(v* @this, MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
-    {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wh(_First, _Last, _Ptr, (bg*)@this, _Nonscalar_ptr_iterator_tag);
-    }
-
-
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* ti(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_copy(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uz(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.MTLanguagePair>*)@this, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* tj(uint _Count, MTCPlusPlusAPI.MTLanguagePair* __unnamed001)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* copy_backward(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest)
+    {
+        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
+        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+    }
+
+
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* allocate(uint _Count, MTCPlusPlusAPI.MTLanguagePair* __unnamed001)
     {
         return (MTCPlusPlusAPI.MTLanguagePair*)((nint)@new(_Count * 8));
     }
 
 
     /// <summary>
-    /// Same as td, for 2-byte values.
+    /// Same as fill, for 2-byte values.
     /// </summary>
-    public static unsafe void tk(ushort* _First, ushort* _Last, ushort* _Val)
+    public static unsafe void fill(ushort* _First, ushort* _Last, ushort* _Val)
     {
         while (_First != _Last)
         {
@@ -2727,106 +2732,106 @@ internal partial class Module
     }
 
 
-    public static unsafe ushort* tl(ushort* _First, ushort* _Last, ushort* _Dest)
+    public static unsafe ushort* copy_backward(ushort* _First, ushort* _Last, ushort* _Dest)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return va(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void tm(x* _First, x* _Last, bh* _Al)
+    public static unsafe void destroy(wstring* _First, wstring* _Last, allocator<wstring>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        tm(_First, _Last, _Al, _Nonscalar_ptr_iterator_tag);
+        destroy(_First, _Last, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe x* tn(y* @this, x* _First, x* _Last, x* _Ptr)
+    public static unsafe wstring* uninitialized_copy(vector<wstring>* @this, wstring* _First, wstring* _Last, wstring* _Ptr)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wi(_First, _Last, _Ptr, (bh*)@this, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
-    /// Assigns *_Val to each 28-byte element in the range through xg, so the targets must already
-    /// be constructed.
+    /// Assigns *_Val to each 28-byte element in the range through operator_assign, so the targets
+    /// must already be constructed.
     /// </summary>
-    public static unsafe void to(x* _First, x* _Last, x* _Val)
+    public static unsafe void fill(wstring* _First, wstring* _Last, wstring* _Val)
     {
         while (_First != _Last)
         {
-            xg(_First, _Val);
-            _First = (x*)((nint)_First + 28);
+            operator_assign(_First, _Val);
+            _First = (wstring*)((nint)_First + 28);
         }
     }
 
 
-    public static unsafe x* tp(x* _First, x* _Last, x* _Dest)
+    public static unsafe wstring* copy_backward(wstring* _First, wstring* _Last, wstring* _Dest)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return vc(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe x* tq(uint _Count, x* __unnamed001)
+    public static unsafe wstring* allocate(uint _Count, wstring* __unnamed001)
     {
-        return (x*)((nint)@new(_Count * 28));
+        return (wstring*)((nint)@new(_Count * 28));
     }
 
 
-    public static unsafe void tr(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, bi* _Al)
+    public static unsafe void destroy(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al)
     {
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* ts(ac* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
-    {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wj(_First, _Last, _Ptr, (bi*)@this, _Nonscalar_ptr_iterator_tag);
-    }
-
-
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* tu(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_copy(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return ve(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.SOffsetLengthEntry>*)@this, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* tv(uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* __unnamed001)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* copy_backward(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest)
+    {
+        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
+        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+    }
+
+
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* allocate(uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* __unnamed001)
     {
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)((nint)@new(_Count * 8));
     }
 
 
-    public static unsafe void tw(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, bj* _Al)
+    public static unsafe void destroy(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al)
     {
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* tx(ad* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
-    {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wk(_First, _Last, _Ptr, (bj*)@this, _Nonscalar_ptr_iterator_tag);
-    }
-
-
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* tz(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_copy(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return vg(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.SBackMapArrayEntry>*)@this, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* ua(uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* __unnamed001)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* copy_backward(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest)
+    {
+        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
+        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+    }
+
+
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* allocate(uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* __unnamed001)
     {
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)((nint)@new(_Count * 16));
     }
 
 
     [SpecialName]
-    public static unsafe w* ub(w* @this, u* _Cont)
+    public static unsafe back_insert_iterator<vector<uint>>* ctor(back_insert_iterator<vector<uint>>* @this, vector<uint>* _Cont)
     {
         *(int*)@this = (int)_Cont;
         return @this;
@@ -2834,14 +2839,14 @@ internal partial class Module
 
 
     [SpecialName]
-    public static unsafe ab* uc(ab* @this, z* _Cont)
+    public static unsafe back_insert_iterator<vector<ushort>>* ctor(back_insert_iterator<vector<ushort>>* @this, vector<ushort>* _Cont)
     {
         *(int*)@this = (int)_Cont;
         return @this;
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag ud(u.iterator* __unnamed000, w* __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(vector<uint>.iterator* __unnamed000, back_insert_iterator<vector<uint>>* __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -2852,19 +2857,19 @@ internal partial class Module
     /// Writes each element of [_First, _Last) through the back-insert iterator, so each is appended
     /// to its container, and stores the final iterator at @this.
     /// </summary>
-    public static unsafe w* ue(w* @this, u.iterator _First, u.iterator _Last, w _Dest, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe back_insert_iterator<vector<uint>>* copy(back_insert_iterator<vector<uint>>* @this, vector<uint>.iterator _First, vector<uint>.iterator _Last, back_insert_iterator<vector<uint>> _Dest, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (*(int*)&_First != *(int*)&_Last)
         {
-            vj(&_Dest, kc(&_First));
-            kd(&_First);
+            operator_assign(&_Dest, operator_deref(&_First));
+            operator_increment(&_First);
         }
         *(int*)@this = *(int*)&_Dest;
         return @this;
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag uf(x.const_iterator* __unnamed000, ab* __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(wstring.const_iterator* __unnamed000, back_insert_iterator<vector<ushort>>* __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -2872,14 +2877,14 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ue, for the characters of a wide string appended through vr.
+    /// Same as copy, for the characters of a wide string appended through operator_assign.
     /// </summary>
-    public static unsafe ab* ug(ab* @this, x.const_iterator _First, x.const_iterator _Last, ab _Dest, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe back_insert_iterator<vector<ushort>>* copy(back_insert_iterator<vector<ushort>>* @this, wstring.const_iterator _First, wstring.const_iterator _Last, back_insert_iterator<vector<ushort>> _Dest, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
-        while (vq(&_First, &_Last))
+        while (operator_not_equal(&_First, &_Last))
         {
-            vr(&_Dest, vo(&_First));
-            vp(&_First);
+            operator_assign(&_Dest, operator_deref(&_First));
+            operator_increment(&_First);
         }
         *(int*)@this = *(int*)&_Dest;
         return @this;
@@ -2891,52 +2896,52 @@ internal partial class Module
     /// overlapping ranges correct. Returns one past the last written element. Example: 3 elements
     /// give 12 bytes, so the return is _Dest + 12 bytes.
     /// </summary>
-    public static unsafe uint* uh(uint* _First, uint* _Last, uint* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
+    public static unsafe uint* copy(uint* _First, uint* _Last, uint* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 2) * 4);
         return (uint*)((nint)memmove(_Dest, _First, num) + (int)num);
     }
 
 
-    public static unsafe uint* ui(uint* _First, uint* _Last, uint* _Dest, bf* _Al)
+    public static unsafe uint* uninitialized_copy(uint* _First, uint* _Last, uint* _Dest, allocator<uint>* _Al)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return vz(_First, _Last, _Dest, _Al, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe uint* uj(u.iterator _First, u.iterator _Last, uint* _Dest, bf* _Al)
+    public static unsafe uint* uninitialized_copy(vector<uint>.iterator _First, vector<uint>.iterator _Last, uint* _Dest, allocator<uint>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wb(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
-    /// Same as uh, but for 2-byte values.
+    /// Same as copy, but for 2-byte values.
     /// </summary>
-    public static unsafe ushort* uk(ushort* _First, ushort* _Last, ushort* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
+    public static unsafe ushort* copy(ushort* _First, ushort* _Last, ushort* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 1) * 2);
         return (ushort*)((nint)memmove(_Dest, _First, num) + (int)num);
     }
 
 
-    public static unsafe ushort* ul(ushort* _First, ushort* _Last, ushort* _Dest, e* _Al)
+    public static unsafe ushort* uninitialized_copy(ushort* _First, ushort* _Last, ushort* _Dest, allocator<ushort>* _Al)
     {
         _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return wc(_First, _Last, _Dest, _Al, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Scalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe x* um(y.const_iterator _First, y.const_iterator _Last, x* _Dest, bh* _Al)
+    public static unsafe wstring* uninitialized_copy(vector<wstring>.const_iterator _First, vector<wstring>.const_iterator _Last, wstring* _Dest, allocator<wstring>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return we(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
-    public static unsafe void su(uint* _First, uint* _Last, bf* _Al, _Scalar_ptr_iterator_tag __unnamed003)
+    public static unsafe void destroy(uint* _First, uint* _Last, allocator<uint>* _Al, _Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
@@ -2945,7 +2950,7 @@ internal partial class Module
     /// Fills _Count 4-byte slots with *_Val. A zero count writes nothing; the check stands before
     /// the do-loop because the loop body would otherwise run once.
     /// </summary>
-    public static unsafe void un(uint* _First, uint _Count, uint* _Val, bf* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
+    public static unsafe void uninitialized_fill_n(uint* _First, uint _Count, uint* _Val, allocator<uint>* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
     {
         uint num;
         uint* ptr = _First;
@@ -2963,7 +2968,7 @@ internal partial class Module
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag uo(MTCPlusPlusAPI.MTLanguagePair** __unnamed000, MTCPlusPlusAPI.MTLanguagePair** __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(MTCPlusPlusAPI.MTLanguagePair** __unnamed000, MTCPlusPlusAPI.MTLanguagePair** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -2973,7 +2978,7 @@ internal partial class Module
     /// <summary>
     /// Constructs _Count copies of *_Val in raw memory from _First on. A zero count writes nothing.
     /// </summary>
-    public static unsafe void up(MTCPlusPlusAPI.MTLanguagePair* _First, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val, bg* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.MTLanguagePair* _First, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val, allocator<MTCPlusPlusAPI.MTLanguagePair>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (_Count != 0)
         {
@@ -2984,15 +2989,15 @@ internal partial class Module
     }
 
 
-    public static unsafe void sy(ushort* _First, ushort* _Last, e* _Al, _Scalar_ptr_iterator_tag __unnamed003)
+    public static unsafe void destroy(ushort* _First, ushort* _Last, allocator<ushort>* _Al, _Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
 
     /// <summary>
-    /// Same fill as un, for 2-byte slots.
+    /// Same fill as the 4-byte uninitialized_fill_n, for 2-byte slots.
     /// </summary>
-    public static unsafe void uq(ushort* _First, uint _Count, ushort* _Val, e* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
+    public static unsafe void uninitialized_fill_n(ushort* _First, uint _Count, ushort* _Val, allocator<ushort>* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
     {
         uint num;
         ushort* ptr = _First;
@@ -3010,7 +3015,7 @@ internal partial class Module
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag ur(x** __unnamed000, x** __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(wstring** __unnamed000, wstring** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -3018,21 +3023,21 @@ internal partial class Module
 
 
     /// <summary>
-    /// Constructs _Count copies of *_Val in raw memory from _First on, each through wn, so each
-    /// owns its own text.
+    /// Constructs _Count copies of *_Val in raw memory from _First on, each through construct, so
+    /// each owns its own text.
     /// </summary>
-    public static unsafe void us(x* _First, uint _Count, x* _Val, bh* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe void uninitialized_fill_n(wstring* _First, uint _Count, wstring* _Val, allocator<wstring>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (_Count != 0)
         {
-            wn(_First, _Val);
-            _First = (x*)((nint)_First + 28);
+            construct(_First, _Val);
+            _First = (wstring*)((nint)_First + 28);
             _Count--;
         }
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag ut(MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed000, MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed000, MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -3042,7 +3047,7 @@ internal partial class Module
     /// <summary>
     /// Constructs _Count copies of *_Val in raw memory from _First on. A zero count writes nothing.
     /// </summary>
-    public static unsafe void uu(MTCPlusPlusAPI.SOffsetLengthEntry* _First, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val, bi* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.SOffsetLengthEntry* _First, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (_Count != 0)
         {
@@ -3053,7 +3058,7 @@ internal partial class Module
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag uv(MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed000, MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed000, MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -3063,7 +3068,7 @@ internal partial class Module
     /// <summary>
     /// Constructs _Count copies of *_Val in raw memory from _First on. A zero count writes nothing.
     /// </summary>
-    public static unsafe void uw(MTCPlusPlusAPI.SBackMapArrayEntry* _First, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val, bj* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.SBackMapArrayEntry* _First, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (_Count != 0)
         {
@@ -3078,30 +3083,30 @@ internal partial class Module
     /// Backward-copy variant: _Dest is the end of the target, the block is placed so that it ends
     /// there, and its start is returned.
     /// </summary>
-    public static unsafe uint* ux(uint* _First, uint* _Last, uint* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
+    public static unsafe uint* copy_backward(uint* _First, uint* _Last, uint* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 2) * 4);
         return (uint*)memmove((uint*)((byte*)_Dest - num), _First, num);
     }
 
 
-    public static unsafe void tf(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, bg* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe void destroy(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
     }
 
 
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uy(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, bg* _Al)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_copy(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wh(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
-    /// Same as ux, for 8-byte entries: the block is placed so that it ends at _Dest, and its
-    /// start is returned.
+    /// Same as copy_backward, for 8-byte entries: the block is placed so that it ends at _Dest, and
+    /// its start is returned.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uz(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* copy_backward(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
         return (MTCPlusPlusAPI.MTLanguagePair*)memmove((byte*)_Dest - num, _First, num);
@@ -3109,9 +3114,9 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as ux, but for 2-byte values.
+    /// Same as copy_backward, but for 2-byte values.
     /// </summary>
-    public static unsafe ushort* va(ushort* _First, ushort* _Last, ushort* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
+    public static unsafe ushort* copy_backward(ushort* _First, ushort* _Last, ushort* _Dest, _Scalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 1) * 2);
         return (ushort*)memmove((ushort*)((byte*)_Dest - num), _First, num);
@@ -3119,43 +3124,44 @@ internal partial class Module
 
 
     /// <summary>
-    /// Runs xy on every 28-byte element in [_First, _Last). An empty range does nothing.
+    /// Runs dtor on every 28-byte element in [_First, _Last). An empty range does nothing.
     /// </summary>
-    public static unsafe void tm(x* _First, x* _Last, bh* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe void destroy(wstring* _First, wstring* _Last, allocator<wstring>* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
             do
             {
-                xy(_First);
-                _First = (x*)((nint)_First + 28);
+                dtor(_First);
+                _First = (wstring*)((nint)_First + 28);
             }
             while (_First != _Last);
         }
     }
 
 
-    public static unsafe x* vb(x* _First, x* _Last, x* _Dest, bh* _Al)
+    public static unsafe wstring* uninitialized_copy(wstring* _First, wstring* _Last, wstring* _Dest, allocator<wstring>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wi(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
     /// Copies backward, from the last element toward the first, and returns the new start of the
     /// destination. Because of the backward order, a destination that overlaps to the right of the
-    /// source is not overwritten before it is read. Each copy goes through xg, not a raw byte copy.
+    /// source is not overwritten before it is read. Each copy goes through operator_assign, not a
+    /// raw byte copy.
     /// </summary>
-    public static unsafe x* vc(x* _First, x* _Last, x* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe wstring* copy_backward(wstring* _First, wstring* _Last, wstring* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
             do
             {
-                _Last = (x*)((nint)_Last - 28);
-                _Dest = (x*)((nint)_Dest - 28);
-                xg(_Dest, _Last);
+                _Last = (wstring*)((nint)_Last - 28);
+                _Dest = (wstring*)((nint)_Dest - 28);
+                operator_assign(_Dest, _Last);
             }
             while (_Last != _First);
         }
@@ -3163,96 +3169,96 @@ internal partial class Module
     }
 
 
-    public static unsafe void tr(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, bi* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe void destroy(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* vd(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, bi* _Al)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_copy(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wj(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
-    /// Same as ux, for 8-byte entries: the block is placed so that it ends at _Dest, and its
-    /// start is returned.
+    /// Same as copy_backward, for 8-byte entries: the block is placed so that it ends at _Dest, and
+    /// its start is returned.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* ve(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* copy_backward(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)memmove((byte*)_Dest - num, _First, num);
     }
 
 
-    public static unsafe void tw(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, bj* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe void destroy(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
     }
 
 
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* vf(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, bj* _Al)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_copy(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return wk(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
     }
 
 
     /// <summary>
-    /// Same as ux, for 16-byte entries: the block is placed so that it ends at _Dest, and its
-    /// start is returned.
+    /// Same as copy_backward, for 16-byte entries: the block is placed so that it ends at _Dest,
+    /// and its start is returned.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* vg(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* copy_backward(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, _Nonscalar_ptr_iterator_tag __unnamed003)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 4) * 16);
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)memmove((byte*)_Dest - num, _First, num);
     }
 
 
-    public static unsafe void vi(bg* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
+    public static unsafe void destroy(allocator<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
     {
     }
 
 
     /// <summary>
-    /// Appends *_Val to the target container through ka. Dereference and increment are no-ops that
-    /// return the iterator.
+    /// Appends *_Val to the target container through push_back. Dereference and increment are
+    /// no-ops that return the iterator.
     /// </summary>
-    public static unsafe w* vj(w* @this, uint* _Val)
+    public static unsafe back_insert_iterator<vector<uint>>* operator_assign(back_insert_iterator<vector<uint>>* @this, uint* _Val)
     {
-        ka((u*)(*(int*)@this), _Val);
+        push_back((vector<uint>*)(*(int*)@this), _Val);
         return @this;
     }
 
 
-    public static unsafe w* vk(w* @this)
-    {
-        return @this;
-    }
-
-
-    public static unsafe w* vl(w* @this)
+    public static unsafe back_insert_iterator<vector<uint>>* operator_deref(back_insert_iterator<vector<uint>>* @this)
     {
         return @this;
     }
 
 
-    public static unsafe void vm(bh* @this, x* _Ptr, x* _Val)
+    public static unsafe back_insert_iterator<vector<uint>>* operator_increment(back_insert_iterator<vector<uint>>* @this)
     {
-        wn(_Ptr, _Val);
+        return @this;
+    }
+
+
+    public static unsafe void construct(allocator<wstring>* @this, wstring* _Ptr, wstring* _Val)
+    {
+        construct(_Ptr, _Val);
     }
 
 
     /// <summary>
     /// Destroys one element in place, without freeing its storage.
     /// </summary>
-    public static unsafe void vn(bh* @this, x* _Ptr)
+    public static unsafe void destroy(allocator<wstring>* @this, wstring* _Ptr)
     {
-        xy(_Ptr);
+        dtor(_Ptr);
     }
 
 
-    public static unsafe ushort* vo(x.const_iterator* @this)
+    public static unsafe ushort* operator_deref(wstring.const_iterator* @this)
     {
         return (ushort*)(*(int*)@this);
     }
@@ -3261,7 +3267,7 @@ internal partial class Module
     /// <summary>
     /// Advances by one 2-byte character.
     /// </summary>
-    public static unsafe x.const_iterator* vp(x.const_iterator* @this)
+    public static unsafe wstring.const_iterator* operator_increment(wstring.const_iterator* @this)
     {
         *(int*)@this = *(int*)@this + 2;
         return @this;
@@ -3269,63 +3275,63 @@ internal partial class Module
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool vq(x.const_iterator* @this, x.const_iterator* _Right)
+    public static unsafe bool operator_not_equal(wstring.const_iterator* @this, wstring.const_iterator* _Right)
     {
         return *(int*)@this != *(int*)_Right;
     }
 
 
     /// <summary>
-    /// Same as vj, for the 2-byte array, through kt.
+    /// Same as operator_assign, for the 2-byte array, through push_back.
     /// </summary>
-    public static unsafe ab* vr(ab* @this, ushort* _Val)
+    public static unsafe back_insert_iterator<vector<ushort>>* operator_assign(back_insert_iterator<vector<ushort>>* @this, ushort* _Val)
     {
-        kt((z*)(*(int*)@this), _Val);
+        push_back((vector<ushort>*)(*(int*)@this), _Val);
         return @this;
     }
 
 
-    public static unsafe ab* vs(ab* @this)
-    {
-        return @this;
-    }
-
-
-    public static unsafe ab* vt(ab* @this)
+    public static unsafe back_insert_iterator<vector<ushort>>* operator_deref(back_insert_iterator<vector<ushort>>* @this)
     {
         return @this;
     }
 
 
-    public static unsafe void vv(bi* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
+    public static unsafe back_insert_iterator<vector<ushort>>* operator_increment(back_insert_iterator<vector<ushort>>* @this)
+    {
+        return @this;
+    }
+
+
+    public static unsafe void destroy(allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
     {
     }
 
 
-    public static unsafe void vx(bj* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
+    public static unsafe void destroy(allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
     {
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool vy(x.const_iterator* @this, x.const_iterator* _Right)
+    public static unsafe bool operator_equal(wstring.const_iterator* @this, wstring.const_iterator* _Right)
     {
         return *(int*)@this == *(int*)_Right;
     }
 
 
     /// <summary>
-    /// Same bulk copy as uh. The allocator argument is ignored because the elements need no
-    /// construction.
+    /// Same bulk copy as the 4-byte copy. The allocator argument is ignored because the elements
+    /// need no construction.
     /// </summary>
-    public static unsafe uint* vz(uint* _First, uint* _Last, uint* _Dest, bf* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
+    public static unsafe uint* uninitialized_copy(uint* _First, uint* _Last, uint* _Dest, allocator<uint>* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 2) * 4);
         return (uint*)((nint)memmove(_Dest, _First, num) + (int)num);
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag wa(u.iterator* __unnamed000, uint** __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(vector<uint>.iterator* __unnamed000, uint** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -3333,32 +3339,32 @@ internal partial class Module
 
 
     /// <summary>
-    /// Constructs copies of the 4-byte elements in [_First, _Last) in raw memory at _Dest through wu,
-    /// and returns one past the last.
+    /// Constructs copies of the 4-byte elements in [_First, _Last) in raw memory at _Dest through
+    /// construct, and returns one past the last.
     /// </summary>
-    public static unsafe uint* wb(u.iterator _First, u.iterator _Last, uint* _Dest, bf* _Al, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe uint* uninitialized_copy(vector<uint>.iterator _First, vector<uint>.iterator _Last, uint* _Dest, allocator<uint>* _Al, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (*(int*)&_First != *(int*)&_Last)
         {
-            wu(_Al, _Dest, kc(&_First));
+            construct(_Al, _Dest, operator_deref(&_First));
             _Dest = (uint*)((nint)_Dest + 4);
-            kd(&_First);
+            operator_increment(&_First);
         }
         return _Dest;
     }
 
 
     /// <summary>
-    /// Same bulk copy as uk, with the allocator argument ignored.
+    /// Same bulk copy as the 2-byte copy, with the allocator argument ignored.
     /// </summary>
-    public static unsafe ushort* wc(ushort* _First, ushort* _Last, ushort* _Dest, e* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
+    public static unsafe ushort* uninitialized_copy(ushort* _First, ushort* _Last, ushort* _Dest, allocator<ushort>* __unnamed003, _Scalar_ptr_iterator_tag __unnamed004)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 1) * 2);
         return (ushort*)((nint)memmove(_Dest, _First, num) + (int)num);
     }
 
 
-    public static unsafe _Nonscalar_ptr_iterator_tag wd(y.const_iterator* __unnamed000, x** __unnamed001)
+    public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(vector<wstring>.const_iterator* __unnamed000, wstring** __unnamed001)
     {
         var result = new _Nonscalar_ptr_iterator_tag();
         return result;
@@ -3366,25 +3372,26 @@ internal partial class Module
 
 
     /// <summary>
-    /// Constructs copies of the wide strings in [_First, _Last) in raw memory at _Dest through wn,
-    /// and returns one past the last.
+    /// Constructs copies of the wide strings in [_First, _Last) in raw memory at _Dest through
+    /// construct, and returns one past the last.
     /// </summary>
-    public static unsafe x* we(y.const_iterator _First, y.const_iterator _Last, x* _Dest, bh* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe wstring* uninitialized_copy(vector<wstring>.const_iterator _First, vector<wstring>.const_iterator _Last, wstring* _Dest, allocator<wstring>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
-        while (lc(&_First, &_Last))
+        while (operator_not_equal(&_First, &_Last))
         {
-            wn(_Dest, la(&_First));
-            _Dest = (x*)((nint)_Dest + 28);
-            lb(&_First);
+            construct(_Dest, operator_deref(&_First));
+            _Dest = (wstring*)((nint)_Dest + 28);
+            operator_increment(&_First);
         }
         return _Dest;
     }
 
 
     /// <summary>
-    /// Same fill as un, without the allocator argument. A zero count writes nothing.
+    /// Same fill as the 4-byte uninitialized_fill_n, without the allocator argument. A zero count
+    /// writes nothing.
     /// </summary>
-    public static unsafe void wf(uint* _First, uint _Count, uint* _Val)
+    public static unsafe void fill_n(uint* _First, uint _Count, uint* _Val)
     {
         if (0u < _Count)
         {
@@ -3401,9 +3408,9 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same fill as uq, without the allocator argument.
+    /// Same fill as the 2-byte uninitialized_fill_n, without the allocator argument.
     /// </summary>
-    public static unsafe void wg(ushort* _First, uint _Count, ushort* _Val)
+    public static unsafe void fill_n(ushort* _First, uint _Count, ushort* _Val)
     {
         if (0u < _Count)
         {
@@ -3420,10 +3427,10 @@ internal partial class Module
 
 
     /// <summary>
-    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as uh for
-    /// 8-byte entries, and returns one past the last.
+    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as the
+    /// 4-byte copy for 8-byte entries, and returns one past the last.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* wh(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, bg* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_copy(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, allocator<MTCPlusPlusAPI.MTLanguagePair>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
         return (MTCPlusPlusAPI.MTLanguagePair*)((nint)memmove(_Dest, _First, num) + (int)num);
@@ -3431,25 +3438,26 @@ internal partial class Module
 
 
     /// <summary>
-    /// Same as we, for a range of wide strings given by pointers.
+    /// Same as the uninitialized_copy of const_iterators, for a range of wide strings given by
+    /// pointers.
     /// </summary>
-    public static unsafe x* wi(x* _First, x* _Last, x* _Dest, bh* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe wstring* uninitialized_copy(wstring* _First, wstring* _Last, wstring* _Dest, allocator<wstring>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         while (_First != _Last)
         {
-            wn(_Dest, _First);
-            _Dest = (x*)((nint)_Dest + 28);
-            _First = (x*)((nint)_First + 28);
+            construct(_Dest, _First);
+            _Dest = (wstring*)((nint)_Dest + 28);
+            _First = (wstring*)((nint)_First + 28);
         }
         return _Dest;
     }
 
 
     /// <summary>
-    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as uh for
-    /// 8-byte entries, and returns one past the last.
+    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as the
+    /// 4-byte copy for 8-byte entries, and returns one past the last.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* wj(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, bi* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_copy(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 3) * 8);
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)((nint)memmove(_Dest, _First, num) + (int)num);
@@ -3457,29 +3465,29 @@ internal partial class Module
 
 
     /// <summary>
-    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as uh for
-    /// 16-byte entries, and returns one past the last.
+    /// Constructs copies of [_First, _Last) in raw memory at _Dest, the same bulk copy as the
+    /// 4-byte copy for 16-byte entries, and returns one past the last.
     /// </summary>
-    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* wk(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, bj* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
+    public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_copy(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* __unnamed003, _Nonscalar_ptr_iterator_tag __unnamed004)
     {
         uint num = (uint)((uint)((int)((byte*)_Last - (byte*)_First) >> 4) * 16);
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)((nint)memmove(_Dest, _First, num) + (int)num);
     }
 
 
-    public static unsafe void wm(MTCPlusPlusAPI.MTLanguagePair* _Ptr)
+    public static unsafe void destroy(MTCPlusPlusAPI.MTLanguagePair* _Ptr)
     {
     }
 
 
     /// <summary>
     /// Copy-constructs a 28-byte element in place at _Ptr from _Val. A null target is treated as
-    /// done, with nothing built. If ya throws, the finally block calls the placement delete, which
-    /// is a no-op.
+    /// done, with nothing built. If ctor throws, the finally block calls the placement delete,
+    /// which is a no-op.
     /// </summary>
-    public static unsafe void wn(x* _Ptr, x* _Val)
+    public static unsafe void construct(wstring* _Ptr, wstring* _Val)
     {
-        x* place = _Ptr;
+        wstring* place = _Ptr;
         bool constructed = false;
         try
         {
@@ -3488,7 +3496,7 @@ internal partial class Module
                 constructed = true;
                 return;
             }
-            ya(_Ptr, _Val);
+            ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -3501,29 +3509,29 @@ internal partial class Module
     }
 
 
-    public static unsafe void wo(x* _Ptr)
+    public static unsafe void destroy(wstring* _Ptr)
     {
-        xy(_Ptr);
+        dtor(_Ptr);
     }
 
 
-    public static unsafe void wq(MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
+    public static unsafe void destroy(MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
     {
     }
 
 
-    public static unsafe void ws(MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
+    public static unsafe void destroy(MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
     {
     }
 
 
     /// <summary>
-    /// Scalar deleting destructor: xy always runs, and the memory is freed only when bit 0 of
+    /// Scalar deleting destructor: dtor always runs, and the memory is freed only when bit 0 of
     /// __that is set. The pointer is returned either way.
     /// </summary>
-    public static unsafe void* wt(x* @this, uint __that)
+    public static unsafe void* deleting_dtor(wstring* @this, uint __that)
     {
-        xy(@this);
+        dtor(@this);
         if ((__that & 1U) != 0)
         {
             delete(@this);
@@ -3535,7 +3543,7 @@ internal partial class Module
     /// <summary>
     /// Stores a copy of *_Val into the slot. A null _Ptr is skipped without writing.
     /// </summary>
-    public static unsafe void wu(bf* @this, uint* _Ptr, uint* _Val)
+    public static unsafe void construct(allocator<uint>* @this, uint* _Ptr, uint* _Val)
     {
         if (_Ptr != null)
         {
@@ -3544,15 +3552,15 @@ internal partial class Module
     }
 
 
-    public static unsafe void wv(bf* @this, uint* _Ptr)
+    public static unsafe void destroy(allocator<uint>* @this, uint* _Ptr)
     {
     }
 
 
     /// <summary>
-    /// Same as wu, without the allocator argument.
+    /// Same as construct, without the allocator argument.
     /// </summary>
-    public static unsafe void ww(uint* _Ptr, uint* _Val)
+    public static unsafe void construct(uint* _Ptr, uint* _Val)
     {
         if (_Ptr != null)
         {
@@ -3561,7 +3569,7 @@ internal partial class Module
     }
 
 
-    public static unsafe void wx(uint* _Ptr)
+    public static unsafe void destroy(uint* _Ptr)
     {
     }
 }

@@ -19,7 +19,7 @@ namespace MTCPlusPlusAPI
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct SBackMapArrayEntry { }
 
-    /// <summary>The message string f stands at byte 12.</summary>
+    /// <summary>The message string stands at byte 12.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 40)]
     internal struct MTException { }
 
@@ -28,13 +28,13 @@ namespace MTCPlusPlusAPI
         /// <summary>Copies the NUL-terminated text into the wide string before it returns.</summary>
         public static void MT_Memory_StringMarshal_FromCS(std.wstring* outStr, ushort* text)
         {
-            global::Module.xg(outStr, text);
+            global::Module.operator_assign(outStr, text);
         }
 
         /// <summary>The wide string's NUL-terminated characters.</summary>
         public static ushort* MT_Memory_StringMarshal_GetPTR(std.wstring* inStr)
         {
-            return global::Module.xf(inStr);
+            return global::Module.c_str(inStr);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the C++ runtime and the string members that Module.cs calls and that are not here:
-// operator new and delete, memmove, and the narrow (f) and wide (wstring, Module.cs's x) strings.
+// operator new and delete, memmove, and the narrow (@string) and wide (wstring) strings.
 // Module keeps pointers in 4-byte slots, so operator new hands out blocks carved from one region
 // mapped below 2 GiB. Each block has an 8-byte header with its size; freed blocks are reused for
 // requests of the same size. A string keeps a 4-byte pointer to its own NUL-terminated copy of
@@ -86,36 +86,36 @@ internal partial class Module
         return dest;
     }
 
-    public static unsafe partial sbyte* xc(f* @this)
+    public static unsafe partial sbyte* c_str(@string* @this)
     {
         uint text = *(uint*)((nint)@this + 4);
         return text == 0 ? (sbyte*)_EmptyText : (sbyte*)text;
     }
 
-    public static unsafe partial ushort* xf(wstring* @this)
+    public static unsafe partial ushort* c_str(wstring* @this)
     {
         uint text = *(uint*)((nint)@this + 4);
         return text == 0 ? _EmptyText : (ushort*)text;
     }
 
-    public static unsafe partial void xy(wstring* @this)
+    public static unsafe partial void dtor(wstring* @this)
     {
         delete((void*)*(uint*)((nint)@this + 4));
         *(uint*)((nint)@this + 4) = 0;
     }
 
-    public static unsafe partial wstring* ya(wstring* @this, wstring* __unnamed001)
+    public static unsafe partial wstring* ctor(wstring* @this, wstring* __unnamed001)
     {
         *(uint*)((nint)@this + 4) = 0;
-        return xg(@this, xf(__unnamed001));
+        return operator_assign(@this, c_str(__unnamed001));
     }
 
-    public static unsafe partial wstring* xg(wstring* @this, wstring* str)
+    public static unsafe partial wstring* operator_assign(wstring* @this, wstring* str)
     {
-        return @this == str ? @this : xg(@this, xf(str));
+        return @this == str ? @this : operator_assign(@this, c_str(str));
     }
 
-    public static unsafe partial wstring* xg(wstring* @this, ushort* __unnamed000)
+    public static unsafe partial wstring* operator_assign(wstring* @this, ushort* __unnamed000)
     {
         uint length = 0;
         while (__unnamed000[length] != 0)
@@ -124,7 +124,7 @@ internal partial class Module
         }
         ushort* text = (ushort*)@new((length + 1) * 2);
         memmove(text, __unnamed000, (length + 1) * 2);
-        xy(@this);
+        dtor(@this);
         *(uint*)((nint)@this + 4) = (uint)text;
         return @this;
     }

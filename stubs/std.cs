@@ -7,9 +7,9 @@ namespace std
 {
     /// <summary>Narrow string: the stand-in keeps a 4-byte pointer to NUL-terminated text at +4; all zero is empty.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 28)]
-    internal struct f { }
+    internal struct @string { }
 
-    /// <summary>Wide string (Module.cs calls it x): a 4-byte pointer to NUL-terminated text at +4; all zero is empty.</summary>
+    /// <summary>Wide string: a 4-byte pointer to NUL-terminated text at +4; all zero is empty.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct wstring
     {
@@ -20,7 +20,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     internal struct exception { }
 
-    /// <summary>The message string f stands at byte 12.</summary>
+    /// <summary>The message string stands at byte 12.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 40)]
     internal struct logic_error { }
 
@@ -36,53 +36,19 @@ namespace std
 
     // Vectors: +0 untouched, +4 first, +8 last, +12 end of capacity.
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct u
+    internal struct vector<T>
     {
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iterator { }
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct const_iterator { }
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct v
-    {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iterator { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct const_iterator { }
-    }
+    internal struct vector_base<T> { }
 
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct y
-    {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iterator { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct const_iterator { }
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct z
-    {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iterator { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct const_iterator { }
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct ac
-    {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iterator { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct const_iterator { }
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct ad
-    {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iterator { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct const_iterator { }
-    }
+    internal struct allocator<T> { }
 
     // Back-insert iterators: the address of the target container.
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct w { }
-
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct ab { }
+    internal struct back_insert_iterator<T> { }
 
     internal struct l { internal struct sentry { } }
     internal struct m { internal struct sentry { } }
@@ -92,22 +58,10 @@ namespace std
     internal struct i { }
     internal struct j { }
     internal struct c { }
-    internal struct e { }
     internal struct af { }
     internal struct ah { }
     internal struct at { }
     internal struct au { }
-    internal struct bf { }
-    internal struct bg { }
-    internal struct bh { }
-    internal struct bi { }
-    internal struct bj { }
-    internal struct bl { }
-    internal struct bm { }
-    internal struct bn { }
-    internal struct bo { }
-    internal struct bp { }
-    internal struct bq { }
 
     internal struct _Scalar_ptr_iterator_tag { }
     internal struct _Nonscalar_ptr_iterator_tag { }

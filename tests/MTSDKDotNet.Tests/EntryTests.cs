@@ -12,11 +12,11 @@ namespace MTSDKDotNet.Tests
         public void EntriesStartWithTheirDefaults()
         {
             int* fields = stackalloc int[] { 5, 5, 5, 5 };
-            global::Module.gn((SBackMapArrayEntry*)fields);
+            global::Module.ctor((SBackMapArrayEntry*)fields);
             Assert.Equal(new[] { -1, -1, -1, -1 }, new System.ReadOnlySpan<int>(fields, 4).ToArray());
-            global::Module.gs((MTLanguagePair*)fields);
+            global::Module.ctor((MTLanguagePair*)fields);
             Assert.Equal(new[] { 0, 0 }, new System.ReadOnlySpan<int>(fields, 2).ToArray());
-            global::Module.gs((MTLanguagePair*)fields, 9, 10);
+            global::Module.ctor((MTLanguagePair*)fields, 9, 10);
             Assert.Equal(new[] { 9, 10 }, new System.ReadOnlySpan<int>(fields, 2).ToArray());
         }
 
@@ -28,8 +28,8 @@ namespace MTSDKDotNet.Tests
             "no entry\0"u8.CopyTo(new System.Span<byte>(message, 9));
             // The runtime stand-in's narrow string keeps its text pointer at +4.
             *(int*)(error + 12 + 4) = (int)message;
-            Assert.Equal("no entry", new string(global::Module.gg((std.logic_error*)error)));
-            Assert.Equal("no entry", new string(global::Module.gp((MTException*)error)));
+            Assert.Equal("no entry", new string(global::Module.what((std.logic_error*)error)));
+            Assert.Equal("no entry", new string(global::Module.what((MTException*)error)));
             global::Module.delete(message);
         }
     }

@@ -32,7 +32,7 @@ namespace MTSDKDotNet.Tests
             std.wstring native = default;
             ToUnmanaged("Übersetzung 翻訳 – ok", &native);
             Assert.Equal("Übersetzung 翻訳 – ok", FromUnmanaged(&native));
-            global::Module.xy(&native);
+            global::Module.dtor(&native);
         }
 
         [Fact]
@@ -44,7 +44,7 @@ namespace MTSDKDotNet.Tests
             ToUnmanaged("first", &native);
             ToUnmanaged("second", &native);
             Assert.Equal("second", FromUnmanaged(&native));
-            global::Module.xy(&native);
+            global::Module.dtor(&native);
 
             ushort* copy = (ushort*)Pointer.Unbox(Call("MarshalString", "héllo"));
             Assert.Equal("héllo", new string((char*)copy));
