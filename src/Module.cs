@@ -534,15 +534,13 @@ internal partial class Module
 
     public static unsafe std._Scalar_ptr_iterator_tag ptr_category(ushort* __unnamed000, ushort* __unnamed001)
     {
-        var result = new std._Scalar_ptr_iterator_tag();
-        return result;
+        return new std._Scalar_ptr_iterator_tag();
     }
 
 
     public static unsafe std._Scalar_ptr_iterator_tag ptr_category(uint* __unnamed000, uint* __unnamed001)
     {
-        var result = new std._Scalar_ptr_iterator_tag();
-        return result;
+        return new std._Scalar_ptr_iterator_tag();
     }
 
 
@@ -687,7 +685,7 @@ internal partial class Module
     [SpecialName]
     public static unsafe vector<uint>* ctor(vector<uint>* @this, uint _Count, uint* _Val)
     {
-        construct_n(@this, _Count, (uint*)_Val);
+        construct_n(@this, _Count, _Val);
         return @this;
     }
 
@@ -1104,8 +1102,7 @@ internal partial class Module
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
         {
-            _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, default(_Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)@this + 4)));
         }
         *(int*)((nint)@this + 4) = 0;
@@ -1150,8 +1147,7 @@ internal partial class Module
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
         {
-            _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, default(_Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)@this + 4)));
         }
         *(int*)((nint)@this + 4) = 0;
@@ -1470,8 +1466,7 @@ internal partial class Module
     /// </summary>
     public static unsafe uint* uninitialized_fill_n(vector<uint>* @this, uint* _Ptr, uint _Count, uint* _Val)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<uint>*)@this, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<uint>*)@this, default(_Scalar_ptr_iterator_tag));
         return (uint*)((int)(_Count * 4) + (nint)_Ptr);
     }
 
@@ -1619,8 +1614,7 @@ internal partial class Module
     /// </summary>
     public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_fill_n(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _Ptr, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.MTLanguagePair>*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.MTLanguagePair>*)@this, default(_Nonscalar_ptr_iterator_tag));
         return (MTCPlusPlusAPI.MTLanguagePair*)((int)(_Count * 8) + (nint)_Ptr);
     }
 
@@ -1746,8 +1740,7 @@ internal partial class Module
     /// </summary>
     public static unsafe ushort* uninitialized_fill_n(vector<ushort>* @this, ushort* _Ptr, uint _Count, ushort* _Val)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<ushort>*)@this, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<ushort>*)@this, default(_Scalar_ptr_iterator_tag));
         return (ushort*)((int)(_Count * 2) + (nint)_Ptr);
     }
 
@@ -1824,8 +1817,7 @@ internal partial class Module
         uint p = (uint)(*(int*)((nint)@this + 4));
         if (p != 0)
         {
-            _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+            destroy((wstring*)p, (wstring*)(*(int*)((nint)@this + 8)), (allocator<wstring>*)@this, default(_Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)@this + 4)));
         }
         *(int*)((nint)@this + 4) = 0;
@@ -1840,8 +1832,7 @@ internal partial class Module
     /// </summary>
     public static unsafe wstring* uninitialized_fill_n(vector<wstring>* @this, wstring* _Ptr, uint _Count, wstring* _Val)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<wstring>*)@this, default(_Nonscalar_ptr_iterator_tag));
         return (wstring*)((int)(_Count * 28) + (nint)_Ptr);
     }
 
@@ -1962,8 +1953,7 @@ internal partial class Module
     /// </summary>
     public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_fill_n(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.SOffsetLengthEntry>*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.SOffsetLengthEntry>*)@this, default(_Nonscalar_ptr_iterator_tag));
         return (MTCPlusPlusAPI.SOffsetLengthEntry*)((int)(_Count * 8) + (nint)_Ptr);
     }
 
@@ -2056,8 +2046,7 @@ internal partial class Module
     /// </summary>
     public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_fill_n(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.SBackMapArrayEntry>*)@this, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_Ptr, _Count, _Val, (allocator<MTCPlusPlusAPI.SBackMapArrayEntry>*)@this, default(_Nonscalar_ptr_iterator_tag));
         return (MTCPlusPlusAPI.SBackMapArrayEntry*)((int)(_Count * 16) + (nint)_Ptr);
     }
 
@@ -2261,8 +2250,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void destroy(vector<wstring>* @this, wstring* _First, wstring* _Last)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        destroy(_First, _Last, (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+        destroy(_First, _Last, (allocator<wstring>*)@this, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -2549,8 +2537,7 @@ internal partial class Module
 
     public static unsafe back_insert_iterator<vector<uint>>* copy(back_insert_iterator<vector<uint>>* @this, vector<uint>.iterator _First, vector<uint>.iterator _Last, back_insert_iterator<vector<uint>> _Dest)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        copy(@this, _First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        copy(@this, _First, _Last, _Dest, default(_Nonscalar_ptr_iterator_tag));
         return @this;
     }
 
@@ -2564,23 +2551,20 @@ internal partial class Module
 
     public static unsafe back_insert_iterator<vector<ushort>>* copy(back_insert_iterator<vector<ushort>>* @this, wstring.const_iterator _First, wstring.const_iterator _Last, back_insert_iterator<vector<ushort>> _Dest)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        copy(@this, _First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        copy(@this, _First, _Last, _Dest, default(_Nonscalar_ptr_iterator_tag));
         return @this;
     }
 
 
     public static unsafe uint* copy(uint* _First, uint* _Last, uint* _Dest)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return copy(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy(_First, _Last, _Dest, default(_Scalar_ptr_iterator_tag));
     }
 
 
     public static unsafe uint* uninitialized_copy(vector<uint>* @this, uint* _First, uint* _Last, uint* _Ptr)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Ptr, (allocator<uint>*)@this, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<uint>*)@this, default(_Scalar_ptr_iterator_tag));
     }
 
 
@@ -2592,15 +2576,13 @@ internal partial class Module
 
     public static unsafe ushort* copy(ushort* _First, ushort* _Last, ushort* _Dest)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return copy(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy(_First, _Last, _Dest, default(_Scalar_ptr_iterator_tag));
     }
 
 
     public static unsafe ushort* uninitialized_copy(vector<ushort>* @this, ushort* _First, ushort* _Last, ushort* _Ptr)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Ptr, (allocator<ushort>*)@this, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<ushort>*)@this, default(_Scalar_ptr_iterator_tag));
     }
 
 
@@ -2612,7 +2594,7 @@ internal partial class Module
 
     public static unsafe ushort* allocate(uint _Count, ushort* __unnamed001)
     {
-        return (ushort*)((nint)@new(_Count * 2));
+        return (ushort*)@new(_Count * 2);
     }
 
 
@@ -2623,8 +2605,7 @@ internal partial class Module
 
     public static unsafe void uninitialized_fill_n(uint* _First, uint _Count, uint* _Val, allocator<uint>* _Al)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        uninitialized_fill_n(_First, _Count, _Val, _Al, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, default(_Scalar_ptr_iterator_tag));
     }
 
 
@@ -2636,8 +2617,7 @@ internal partial class Module
 
     public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.MTLanguagePair* _First, uint _Count, MTCPlusPlusAPI.MTLanguagePair* _Val, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -2648,29 +2628,25 @@ internal partial class Module
 
     public static unsafe void uninitialized_fill_n(ushort* _First, uint _Count, ushort* _Val, allocator<ushort>* _Al)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        uninitialized_fill_n(_First, _Count, _Val, _Al, _Scalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, default(_Scalar_ptr_iterator_tag));
     }
 
 
     public static unsafe void uninitialized_fill_n(wstring* _First, uint _Count, wstring* _Val, allocator<wstring>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.SOffsetLengthEntry* _First, uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* _Val, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe void uninitialized_fill_n(MTCPlusPlusAPI.SBackMapArrayEntry* _First, uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* _Val, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        uninitialized_fill_n(_First, _Count, _Val, _Al, _Nonscalar_ptr_iterator_tag);
+        uninitialized_fill_n(_First, _Count, _Val, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -2689,8 +2665,7 @@ internal partial class Module
 
     public static unsafe uint* copy_backward(uint* _First, uint* _Last, uint* _Dest)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return copy_backward(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, default(_Scalar_ptr_iterator_tag));
     }
 
 
@@ -2701,21 +2676,19 @@ internal partial class Module
 
     public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_copy(vector<MTCPlusPlusAPI.MTLanguagePair>* @this, MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Ptr)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.MTLanguagePair>*)@this, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.MTLanguagePair>*)@this, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe MTCPlusPlusAPI.MTLanguagePair* copy_backward(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe MTCPlusPlusAPI.MTLanguagePair* allocate(uint _Count, MTCPlusPlusAPI.MTLanguagePair* __unnamed001)
     {
-        return (MTCPlusPlusAPI.MTLanguagePair*)((nint)@new(_Count * 8));
+        return (MTCPlusPlusAPI.MTLanguagePair*)@new(_Count * 8);
     }
 
 
@@ -2734,22 +2707,19 @@ internal partial class Module
 
     public static unsafe ushort* copy_backward(ushort* _First, ushort* _Last, ushort* _Dest)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return copy_backward(_First, _Last, _Dest, _Scalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, default(_Scalar_ptr_iterator_tag));
     }
 
 
     public static unsafe void destroy(wstring* _First, wstring* _Last, allocator<wstring>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        destroy(_First, _Last, _Al, _Nonscalar_ptr_iterator_tag);
+        destroy(_First, _Last, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe wstring* uninitialized_copy(vector<wstring>* @this, wstring* _First, wstring* _Last, wstring* _Ptr)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Ptr, (allocator<wstring>*)@this, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<wstring>*)@this, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -2769,14 +2739,13 @@ internal partial class Module
 
     public static unsafe wstring* copy_backward(wstring* _First, wstring* _Last, wstring* _Dest)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe wstring* allocate(uint _Count, wstring* __unnamed001)
     {
-        return (wstring*)((nint)@new(_Count * 28));
+        return (wstring*)@new(_Count * 28);
     }
 
 
@@ -2787,21 +2756,19 @@ internal partial class Module
 
     public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_copy(vector<MTCPlusPlusAPI.SOffsetLengthEntry>* @this, MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Ptr)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.SOffsetLengthEntry>*)@this, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.SOffsetLengthEntry>*)@this, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* copy_backward(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* allocate(uint _Count, MTCPlusPlusAPI.SOffsetLengthEntry* __unnamed001)
     {
-        return (MTCPlusPlusAPI.SOffsetLengthEntry*)((nint)@new(_Count * 8));
+        return (MTCPlusPlusAPI.SOffsetLengthEntry*)@new(_Count * 8);
     }
 
 
@@ -2812,21 +2779,19 @@ internal partial class Module
 
     public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_copy(vector<MTCPlusPlusAPI.SBackMapArrayEntry>* @this, MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Ptr)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.SBackMapArrayEntry>*)@this, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Ptr, (allocator<MTCPlusPlusAPI.SBackMapArrayEntry>*)@this, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* copy_backward(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return copy_backward(_First, _Last, _Dest, _Nonscalar_ptr_iterator_tag);
+        return copy_backward(_First, _Last, _Dest, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
     public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* allocate(uint _Count, MTCPlusPlusAPI.SBackMapArrayEntry* __unnamed001)
     {
-        return (MTCPlusPlusAPI.SBackMapArrayEntry*)((nint)@new(_Count * 16));
+        return (MTCPlusPlusAPI.SBackMapArrayEntry*)@new(_Count * 16);
     }
 
 
@@ -2848,8 +2813,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(vector<uint>.iterator* __unnamed000, back_insert_iterator<vector<uint>>* __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -2871,8 +2835,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(wstring.const_iterator* __unnamed000, back_insert_iterator<vector<ushort>>* __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -2905,15 +2868,13 @@ internal partial class Module
 
     public static unsafe uint* uninitialized_copy(uint* _First, uint* _Last, uint* _Dest, allocator<uint>* _Al)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Scalar_ptr_iterator_tag));
     }
 
 
     public static unsafe uint* uninitialized_copy(vector<uint>.iterator _First, vector<uint>.iterator _Last, uint* _Dest, allocator<uint>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -2929,15 +2890,13 @@ internal partial class Module
 
     public static unsafe ushort* uninitialized_copy(ushort* _First, ushort* _Last, ushort* _Dest, allocator<ushort>* _Al)
     {
-        _Scalar_ptr_iterator_tag _Scalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Scalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Scalar_ptr_iterator_tag));
     }
 
 
     public static unsafe wstring* uninitialized_copy(vector<wstring>.const_iterator _First, vector<wstring>.const_iterator _Last, wstring* _Dest, allocator<wstring>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -2970,8 +2929,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(MTCPlusPlusAPI.MTLanguagePair** __unnamed000, MTCPlusPlusAPI.MTLanguagePair** __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -3017,8 +2975,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(wstring** __unnamed000, wstring** __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -3039,8 +2996,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed000, MTCPlusPlusAPI.SOffsetLengthEntry** __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -3060,8 +3016,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed000, MTCPlusPlusAPI.SBackMapArrayEntry** __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -3097,8 +3052,7 @@ internal partial class Module
 
     public static unsafe MTCPlusPlusAPI.MTLanguagePair* uninitialized_copy(MTCPlusPlusAPI.MTLanguagePair* _First, MTCPlusPlusAPI.MTLanguagePair* _Last, MTCPlusPlusAPI.MTLanguagePair* _Dest, allocator<MTCPlusPlusAPI.MTLanguagePair>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -3142,8 +3096,7 @@ internal partial class Module
 
     public static unsafe wstring* uninitialized_copy(wstring* _First, wstring* _Last, wstring* _Dest, allocator<wstring>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -3176,8 +3129,7 @@ internal partial class Module
 
     public static unsafe MTCPlusPlusAPI.SOffsetLengthEntry* uninitialized_copy(MTCPlusPlusAPI.SOffsetLengthEntry* _First, MTCPlusPlusAPI.SOffsetLengthEntry* _Last, MTCPlusPlusAPI.SOffsetLengthEntry* _Dest, allocator<MTCPlusPlusAPI.SOffsetLengthEntry>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -3199,8 +3151,7 @@ internal partial class Module
 
     public static unsafe MTCPlusPlusAPI.SBackMapArrayEntry* uninitialized_copy(MTCPlusPlusAPI.SBackMapArrayEntry* _First, MTCPlusPlusAPI.SBackMapArrayEntry* _Last, MTCPlusPlusAPI.SBackMapArrayEntry* _Dest, allocator<MTCPlusPlusAPI.SBackMapArrayEntry>* _Al)
     {
-        _Nonscalar_ptr_iterator_tag _Nonscalar_ptr_iterator_tag;
-        return uninitialized_copy(_First, _Last, _Dest, _Al, _Nonscalar_ptr_iterator_tag);
+        return uninitialized_copy(_First, _Last, _Dest, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
 
@@ -3333,8 +3284,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(vector<uint>.iterator* __unnamed000, uint** __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
@@ -3366,8 +3316,7 @@ internal partial class Module
 
     public static unsafe _Nonscalar_ptr_iterator_tag ptr_category(vector<wstring>.const_iterator* __unnamed000, wstring** __unnamed001)
     {
-        var result = new _Nonscalar_ptr_iterator_tag();
-        return result;
+        return new _Nonscalar_ptr_iterator_tag();
     }
 
 
