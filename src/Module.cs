@@ -107,7 +107,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial wstring* operator_assign(wstring* @this, ushort* __unnamed000);
+    public static unsafe partial wstring* operator_assign(wstring* @this, ushort* _Ptr);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -232,7 +232,7 @@ internal partial class Module
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [SpecialName]
-    public static unsafe partial wstring* ctor(wstring* @this, wstring* __unnamed001);
+    public static unsafe partial wstring* ctor(wstring* @this, wstring* _Right);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -264,7 +264,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static unsafe partial void* memmove(void* dest, void* srcNulTerminated, uint size);
+    public static unsafe partial void* memmove(void* dest, void* src, uint size);
 
 
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -609,13 +609,13 @@ internal partial class Module
 
 
     /// <summary>
-    /// The two values are stored in argument order: x1 at offset 0 and x2 at offset 4.
+    /// The two values are stored in argument order: sLang at offset 0 and tLang at offset 4.
     /// </summary>
     [SpecialName]
-    public static unsafe MTCPlusPlusAPI.MTLanguagePair* ctor(MTCPlusPlusAPI.MTLanguagePair* @this, uint x1, uint x2)
+    public static unsafe MTCPlusPlusAPI.MTLanguagePair* ctor(MTCPlusPlusAPI.MTLanguagePair* @this, uint sLang, uint tLang)
     {
-        *(int*)@this = (int)x1;
-        *(int*)((nint)@this + 4) = (int)x2;
+        *(int*)@this = (int)sLang;
+        *(int*)((nint)@this + 4) = (int)tLang;
         return @this;
     }
 

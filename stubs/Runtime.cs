@@ -80,9 +80,9 @@ internal partial class Module
         }
     }
 
-    public static unsafe partial void* memmove(void* dest, void* srcNulTerminated, uint size)
+    public static unsafe partial void* memmove(void* dest, void* src, uint size)
     {
-        Buffer.MemoryCopy(srcNulTerminated, dest, size, size);
+        Buffer.MemoryCopy(src, dest, size, size);
         return dest;
     }
 
@@ -104,10 +104,10 @@ internal partial class Module
         *(uint*)((nint)@this + 4) = 0;
     }
 
-    public static unsafe partial wstring* ctor(wstring* @this, wstring* __unnamed001)
+    public static unsafe partial wstring* ctor(wstring* @this, wstring* _Right)
     {
         *(uint*)((nint)@this + 4) = 0;
-        return operator_assign(@this, c_str(__unnamed001));
+        return operator_assign(@this, c_str(_Right));
     }
 
     public static unsafe partial wstring* operator_assign(wstring* @this, wstring* str)
@@ -115,15 +115,15 @@ internal partial class Module
         return @this == str ? @this : operator_assign(@this, c_str(str));
     }
 
-    public static unsafe partial wstring* operator_assign(wstring* @this, ushort* __unnamed000)
+    public static unsafe partial wstring* operator_assign(wstring* @this, ushort* _Ptr)
     {
         uint length = 0;
-        while (__unnamed000[length] != 0)
+        while (_Ptr[length] != 0)
         {
             length++;
         }
         ushort* text = (ushort*)@new((length + 1) * 2);
-        memmove(text, __unnamed000, (length + 1) * 2);
+        memmove(text, _Ptr, (length + 1) * 2);
         dtor(@this);
         *(uint*)((nint)@this + 4) = (uint)text;
         return @this;
