@@ -187,21 +187,21 @@ namespace MTSDKDotNet.Tests
         public void FixedEntriesAreFilledAndCopied()
         {
             int* value = stackalloc int[] { 1, 2, 3, 4 };
-            vector<MTCPlusPlusAPI.MTLanguagePair> pairs, pairCopies;
+            vector<MTLanguagePair> pairs, pairCopies;
             Module.allocate(&pairs, 2);
             Module.allocate(&pairCopies, 2);
             MTLanguagePair* pairEnd = Module.uninitialized_fill_n(&pairs, (MTLanguagePair*)First(&pairs), 2, (MTLanguagePair*)value);
             Module.uninitialized_copy(&pairCopies, (MTLanguagePair*)First(&pairs), pairEnd, (MTLanguagePair*)First(&pairCopies));
             Assert.Equal(new[] { 1, 2, 1, 2 }, new ReadOnlySpan<int>((int*)First(&pairCopies), 4).ToArray());
 
-            vector<MTCPlusPlusAPI.SOffsetLengthEntry> spans, spanCopies;
+            vector<SOffsetLengthEntry> spans, spanCopies;
             Module.allocate(&spans, 2);
             Module.allocate(&spanCopies, 2);
             SOffsetLengthEntry* spanEnd = Module.uninitialized_fill_n(&spans, (SOffsetLengthEntry*)First(&spans), 2, (SOffsetLengthEntry*)(value + 2));
             Module.uninitialized_copy(&spanCopies, (SOffsetLengthEntry*)First(&spans), spanEnd, (SOffsetLengthEntry*)First(&spanCopies));
             Assert.Equal(new[] { 3, 4, 3, 4 }, new ReadOnlySpan<int>((int*)First(&spanCopies), 4).ToArray());
 
-            vector<MTCPlusPlusAPI.SBackMapArrayEntry> maps, mapCopies;
+            vector<SBackMapArrayEntry> maps, mapCopies;
             Module.allocate(&maps, 2);
             Module.allocate(&mapCopies, 2);
             SBackMapArrayEntry* mapEnd = Module.uninitialized_fill_n(&maps, (SBackMapArrayEntry*)First(&maps), 2, (SBackMapArrayEntry*)value);
@@ -231,11 +231,11 @@ namespace MTSDKDotNet.Tests
             vector<uint>* numbers = Make(2, 1, 2);
             Assert.Equal("vector<T> too long", Assert.Throws<InvalidOperationException>(() => Module.allocate(numbers, 1073741824u)).Message);
             Assert.Equal(0, First(numbers));
-            Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<MTCPlusPlusAPI.MTLanguagePair>*)numbers, 536870912u));
+            Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<MTLanguagePair>*)numbers, 536870912u));
             Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<ushort>*)numbers, 2147483648u));
             Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<wstring>*)numbers, 153391690u));
-            Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<MTCPlusPlusAPI.SOffsetLengthEntry>*)numbers, 536870912u));
-            Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<MTCPlusPlusAPI.SBackMapArrayEntry>*)numbers, 268435456u));
+            Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<SOffsetLengthEntry>*)numbers, 536870912u));
+            Assert.Throws<InvalidOperationException>(() => Module.allocate((vector<SBackMapArrayEntry>*)numbers, 268435456u));
         }
     }
 }
